@@ -1,0 +1,133 @@
+using System;
+using Coherent.UI;
+using Coherent.UI.Binding;
+using UnityEngine;
+using com.syletix.data.schema;
+
+/// <summary>
+/// Fills a _TelemetryTutorialsFtueStage00BeginOptions from the ten named argument slots of a
+/// BindCallMessage.
+/// </summary>
+public static class AndroidWebView__TelemetryTutorialsFtueStage00BeginOptionsFactory {
+    /// <summary>
+    /// The cast throws InvalidCastException for any other type; a null obj fails on the first
+    /// assignment.
+    /// </summary>
+    public static void HydrateArgumentObject(BindCallMessage message, object obj) {
+        HydrateArgumentObjectTyped(message, ((_TelemetryTutorialsFtueStage00BeginOptions)(obj)));
+    }
+    
+    /// <summary>
+    /// Slots run 0 to 9, and a later slot naming the same field overwrites an earlier one. Names
+    /// are case-sensitive.
+    /// </summary>
+    public static void HydrateArgumentObjectTyped(BindCallMessage message, _TelemetryTutorialsFtueStage00BeginOptions obj) {
+        // Unnamed fields are left empty, never null or stale from a reused object.
+        obj.Platform = "";
+        obj.Version = "";
+        // A null name means the slot is unused.
+        if ((message.ArgumentObjectArg0Name != null)) {
+            // There is no GoalType case, so a GoalType argument, like any unknown name, is
+            // ignored.
+            switch (message.ArgumentObjectArg0Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg0StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg0StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg1Name != null)) {
+            switch (message.ArgumentObjectArg1Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg1StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg1StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg2Name != null)) {
+            switch (message.ArgumentObjectArg2Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg2StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg2StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg3Name != null)) {
+            switch (message.ArgumentObjectArg3Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg3StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg3StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg4Name != null)) {
+            switch (message.ArgumentObjectArg4Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg4StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg4StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg5Name != null)) {
+            switch (message.ArgumentObjectArg5Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg5StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg5StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg6Name != null)) {
+            switch (message.ArgumentObjectArg6Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg6StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg6StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg7Name != null)) {
+            switch (message.ArgumentObjectArg7Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg7StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg7StringValue;
+                break;
+            }
+        }
+        if ((message.ArgumentObjectArg8Name != null)) {
+            switch (message.ArgumentObjectArg8Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg8StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg8StringValue;
+                break;
+            }
+        }
+        // Slot 9 is the last one read.
+        if ((message.ArgumentObjectArg9Name != null)) {
+            switch (message.ArgumentObjectArg9Name) {
+                case "Platform":
+                obj.Platform = message.ArgumentObjectArg9StringValue;
+                break;
+                case "Version":
+                obj.Version = message.ArgumentObjectArg9StringValue;
+                break;
+            }
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using UnityEngine;
+using DG.Tweening;
+using System.Collections;
+
+public class HMDTweenFade : MonoBehaviour
+{
+    public static float FadeDuration = 0.7f;
+
+    public float fadeValue;
+    public Color fadeColor = new Color(0.01f, 0.01f, 0.01f, 1.0f);
+    public Shader fadeShader;
+    public Material fadeMaterial;
+
+    private float fadeEpsilon = 0.01f;
+    private Tweener fadeTween;
+    private bool shouldTint { get { return fadeValue > fadeEpsilon; } }
+
+    private void Awake()
+    {
+        fadeMaterial = fadeShader != null ? new Material(fadeShader) : new Material(Shader.Find("Legacy Shaders/Transparent/VertexLit"));
+        fadeMaterial.SetColor("_Emission", fadeColor);
+
+        fadeTween = CreateTween(FadeDuration);
+        fadeTween.Pause();
+    }
+
+    private Tweener CreateTween(float duration)
+    {
+        return DOTween.To(() => fadeValue, (float val) => fadeValue = val, 1.0f, duration).SetAutoKill(false);
+    }
+
+    private void OnDestroy()
+    {
+        if (fadeMaterial != null) Destroy(fadeMaterial);
+    }
+
+    public void SetFaded(bool shouldBeFaded)
+    {
+        fadeTween.Goto(shouldBeFaded ? HMDTweenFade.FadeDuration : 0.0f, false);
+        fadeTween.Pause();
+    }
+
+    public IEnumerator WaitOnFadeOut()
+    {
+        yield return fadeTween.WaitForCompletion();
+    }
+
+    public IEnumerator WaitOnFadeIn()
+    {
+        if (fadeTween.fullPosition > 0.0f)
+        {
+            yield return fadeTween.WaitForRewind();
+        }
+    }
+
+    public void FadeOut()
+    {
+        fadeColor = Color.black;
+        fadeMaterial.SetColor("_Emission", fadeColor);
+        fadeTween.PlayForward();
+    }
+
+    public void FadeOutColor(Color inColor)
+    {
+        fadeColor = inColor;
+        fadeMaterial.SetColor("_Emission", inColor);
+        fadeTween.PlayForward();
+    }
+
+    public void FadeOut(float duration)
+    {
+        if (!fadeTween.Duration(true).NearlyEqual(duration))
+        {
+            fadeTween = CreateTween(duration);
+        }
+
+        fadeTween.PlayForward();
+    }
+
+    public void FadeOut(float duration, Color inColor)
+    {
+        fadeColor = inColor;
+        fadeMaterial.SetColor("_Emission", inColor);
+        FadeOut(duration);
+    }
+
+    public void FadeIn()
+    {
+        fadeTween.PlayBackwards();
+    }
+
+    public void FadeIn(float duration)
+    {
+        if (!fadeTween.Duration(true).NearlyEqual(duration))
+        {
+            fadeTween = CreateTween(duration);
+        }
+
+        fadeTween.PlayBackwards();
+    }
+
+    void OnPostRender()
+    {
+        if (!shouldTint)
+            return;
+
+        fadeColor.a = fadeValue;
+
+        fadeMaterial.color = fadeColor;
+        fadeMaterial.SetColor("_EmissionColor", fadeColor);
+        fadeMaterial.SetPass(0);
+
+        GL.PushMatrix();
+        GL.LoadOrtho();
+        GL.Color(fadeMaterial.color);
+        GL.Begin(GL.QUADS);
+        GL.Vertex3(0, 0, -12);
+        GL.Vertex3(0, 1, -12);
+        GL.Vertex3(1, 1, -12);
+        GL.Vertex3(1, 0, -12);
+        GL.End();
+        GL.PopMatrix();
+    }
+
+}

@@ -1,0 +1,5 @@
+namespace com.syletix.schema.events {
+  public class Metadata
+  {
+  }
+}
