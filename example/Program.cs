@@ -1,0 +1,17 @@
+using UnityEngine;
+
+// Plays the host's part: builds a scene with the start component, runs frames of the stand-in
+// engine loop and exits. What the code logs goes to the console.
+public static class Program
+{
+    public static int Main()
+    {
+        var start = new GameObject("ClientStart");
+        for (int frame = 0; frame < 60; frame++)
+        {
+            EngineLoop.Step(1f / 60f);
+        }
+        Debug.Log("Ran " + Time.frameCount + " frames, " + Time.time.ToString("F2") + " s.");
+        return 0;
+    }
+}
