@@ -387,38 +387,28 @@ public class _TelemetryFtueTriggerMeetPeopleOptions
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueStage00BeginOptions
+public partial class _TelemetryTutorialsFtueStage00BeginOptions
 {
-	public string Platform;
-	public string Version;
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueStage00EndOptions
+public partial class _TelemetryTutorialsFtueStage00EndOptions
 {
-	public string Platform;
-	public string Version;
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueStage10BeginOptions
+public partial class _TelemetryTutorialsFtueStage10BeginOptions
 {
-	public string Platform;
-	public string Version;
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueStage10EndOptions
+public partial class _TelemetryTutorialsFtueStage10EndOptions
 {
-	public string Platform;
-	public string Version;
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueStage20BeginOptions
+public partial class _TelemetryTutorialsFtueStage20BeginOptions
 {
-	public string Platform;
-	public string Version;
 }
 
 [WebViewArgument]
@@ -444,19 +434,13 @@ public class _TelemetryTutorialsFtueGoal00Options
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueGoal10Options
+public partial class _TelemetryTutorialsFtueGoal10Options
 {
-	public string Platform;
-	public string Version;
-	public string GoalType;
 }
 
 [WebViewArgument]
-public class _TelemetryTutorialsFtueGoal20Options
+public partial class _TelemetryTutorialsFtueGoal20Options
 {
-	public string Platform;
-	public string Version;
-	public string GoalType;
 }
 
 [WebViewArgument]
@@ -583,6 +567,96 @@ public class SetContentScrollPointOptions
 public class RunAdminCommandOptions
 {
 	public string Command;
+}
+
+[WebViewArgument]
+public class SetConfigBasedUserAgentOptions
+{
+	public bool Enabled;
+}
+
+[WebViewArgument]
+public class SetHighPerfModeOptions
+{
+	public bool Enabled;
+}
+
+[WebViewArgument]
+public class BlockGamepadType
+{
+	public int Index;
+	public string Axes;
+	public string Buttons;
+}
+
+[WebViewArgument]
+public class DisplayRectOptions
+{
+	public int x;
+	public int y;
+	public int width;
+	public int height;
+}
+
+[WebViewArgument]
+public class FollowZalratorLinkOptions
+{
+	public string href;
+}
+
+[WebViewArgument]
+public class GetYouTubeRelatedLinksOptions
+{
+	public string VideoId;
+}
+
+[WebViewArgument]
+public class JSTypeString
+{
+	public string String0;
+}
+
+[WebViewArgument]
+public class JSTypeBeamModel
+{
+	public string Url;
+}
+
+[WebViewArgument]
+public class JSTypeLoadObj
+{
+	public string Url;
+}
+
+[WebViewArgument]
+public class JSTypeAddNativeComponent
+{
+	public string Type;
+	public int MeshId;
+}
+
+[WebViewArgument]
+public class JSTypeRemoveNativeComponent
+{
+	public string Type;
+	public int MeshId;
+}
+
+[WebViewArgument]
+public class JSTypeUpdateNativeComponent
+{
+	public int MeshId;
+	public string ComponentName;
+	public string Attributes;
+}
+
+[WebViewArgument]
+public class JSTypeCallNativeComponent
+{
+	public int MeshId;
+	public string ComponentName;
+	public string FunctionName;
+	public string Arguments;
 }
 
 /// <summary>

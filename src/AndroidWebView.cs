@@ -3,37 +3,8 @@ using System.Security.Cryptography;
 using Coherent.UI;
 using Coherent.UI.Binding;
 using com.syletix.data.schema;
-using com.syletix.settings;
-using com.syletix.utilities;
-using com.syletix.audio;
 
 using Newtonsoft.Json;
-using UnityEngine.Networking;
-
-using com.syletix.avatarsystem;
-using com.syletix.avatarsystem.inventory;
-
-using com.syletix.AWC.sceneSummary;
-using com.syletix.system.networking.contact;
-using com.syletix.system.networking.jabber;
-using com.syletix.unity.assetbundles;
-
-using com.syletix.AWC;
-using com.syletix.ui;
-using com.syletix.ui.menu;
-using com.syletix.ui.prompt;
-using com.syletix.environment;
-using com.syletix.environment.travelPOI;
-using com.syletix.inputmodules;
-using com.syletix.inputmodules.avatarInput;
-using com.syletix.networking;
-using com.syletix.networking.loader.source;
-using com.syletix.spawnables;
-using com.syletix.system.trackingSpaces;
-using com.syletix.unity.ui.worldcanvas;
-using com.syletix.utilities.media.audio;
-using com.syletix.utilities.media.video;
-using com.syletix.utilities.web.browser;
 
 /// <summary>
 /// Fills a PopupIdOptions from the up to ten named argument slots (0 to 9) of a bind call message.

@@ -1,8 +1,6 @@
 using UnityEngine;
 using com.syletix.data.schema;
 
-using CoherentUI_Internal;
-
 public static class AndroidWebView__TelemetryUsersLocallyUnmuteOptionsFactory
 {
 	/// <summary>

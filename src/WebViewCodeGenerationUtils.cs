@@ -15,6 +15,12 @@ public class WebViewArgument : Attribute
 }
 
 /// <summary>
+/// Fills an argument object from a bind call message; each generated factory's
+/// HydrateArgumentObject fits it.
+/// </summary>
+public delegate void ObjectHydrator(BindCallMessage message, object obj);
+
+/// <summary>
 /// Utility methods for auto-generating C# code for WebView argument objects tagged with @WebViewArgument.
 /// </summary>
 public static class WebViewCodeGenerationUtils
