@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using com.syletix.data.schema;
+
 /// <summary>
 /// Fills the live-events onboarding options, whose only field is Version.
 /// </summary>
@@ -924,3 +928,843 @@ public static class AndroidWebView__TelemetrySpacesJoiningOptionsFactory {
 		}
 	}
 }
+
+
+			public static class AndroidWebView__TelemetryNpsViewedOptionsFactory
+			{
+				public static void HydrateArgumentObject(BindCallMessage message, object obj) { HydrateArgumentObjectTyped(message, (_TelemetryNpsViewedOptions)obj); }
+
+				public static void HydrateArgumentObjectTyped(BindCallMessage message, _TelemetryNpsViewedOptions obj)
+				{
+		
+					obj.UserId = "";
+			
+					obj.Epoc = 0;
+			
+					obj.DelayMins = 0;
+			
+						if (message.ArgumentObjectArg0Name != null)
+						{
+							switch (message.ArgumentObjectArg0Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg0StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg1Name != null)
+						{
+							switch (message.ArgumentObjectArg1Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg1StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg2Name != null)
+						{
+							switch (message.ArgumentObjectArg2Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg2StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg3Name != null)
+						{
+							switch (message.ArgumentObjectArg3Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg3StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg4Name != null)
+						{
+							switch (message.ArgumentObjectArg4Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg4StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg5Name != null)
+						{
+							switch (message.ArgumentObjectArg5Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg5StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg6Name != null)
+						{
+							switch (message.ArgumentObjectArg6Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg6StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg7Name != null)
+						{
+							switch (message.ArgumentObjectArg7Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg7StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg8Name != null)
+						{
+							switch (message.ArgumentObjectArg8Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg8StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg9Name != null)
+						{
+							switch (message.ArgumentObjectArg9Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg9StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+							}
+						}
+			
+				}
+			}
+		
+
+			public static class AndroidWebView__TelemetryNpsDeclinedOptionsFactory
+			{
+				public static void HydrateArgumentObject(BindCallMessage message, object obj) { HydrateArgumentObjectTyped(message, (_TelemetryNpsDeclinedOptions)obj); }
+
+				public static void HydrateArgumentObjectTyped(BindCallMessage message, _TelemetryNpsDeclinedOptions obj)
+				{
+		
+					obj.UserId = "";
+			
+					obj.Epoc = 0;
+			
+					obj.DelayMins = 0;
+			
+						if (message.ArgumentObjectArg0Name != null)
+						{
+							switch (message.ArgumentObjectArg0Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg0StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg1Name != null)
+						{
+							switch (message.ArgumentObjectArg1Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg1StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg2Name != null)
+						{
+							switch (message.ArgumentObjectArg2Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg2StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg3Name != null)
+						{
+							switch (message.ArgumentObjectArg3Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg3StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg4Name != null)
+						{
+							switch (message.ArgumentObjectArg4Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg4StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg5Name != null)
+						{
+							switch (message.ArgumentObjectArg5Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg5StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg6Name != null)
+						{
+							switch (message.ArgumentObjectArg6Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg6StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg7Name != null)
+						{
+							switch (message.ArgumentObjectArg7Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg7StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg8Name != null)
+						{
+							switch (message.ArgumentObjectArg8Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg8StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg9Name != null)
+						{
+							switch (message.ArgumentObjectArg9Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg9StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+							}
+						}
+			
+				}
+			}
+		
+
+			public static class AndroidWebView__TelemetryNpsSubmittedOptionsFactory
+			{
+				public static void HydrateArgumentObject(BindCallMessage message, object obj) { HydrateArgumentObjectTyped(message, (_TelemetryNpsSubmittedOptions)obj); }
+
+				public static void HydrateArgumentObjectTyped(BindCallMessage message, _TelemetryNpsSubmittedOptions obj)
+				{
+		
+					obj.UserId = "";
+			
+					obj.Epoc = 0;
+			
+					obj.DelayMins = 0;
+			
+					obj.Score = 0;
+			
+						if (message.ArgumentObjectArg0Name != null)
+						{
+							switch (message.ArgumentObjectArg0Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg0StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg0NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg1Name != null)
+						{
+							switch (message.ArgumentObjectArg1Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg1StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg1NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg2Name != null)
+						{
+							switch (message.ArgumentObjectArg2Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg2StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg2NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg3Name != null)
+						{
+							switch (message.ArgumentObjectArg3Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg3StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg3NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg4Name != null)
+						{
+							switch (message.ArgumentObjectArg4Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg4StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg4NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg5Name != null)
+						{
+							switch (message.ArgumentObjectArg5Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg5StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg5NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg6Name != null)
+						{
+							switch (message.ArgumentObjectArg6Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg6StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg6NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg7Name != null)
+						{
+							switch (message.ArgumentObjectArg7Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg7StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg7NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg8Name != null)
+						{
+							switch (message.ArgumentObjectArg8Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg8StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg8NumericValue.Value; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg9Name != null)
+						{
+							switch (message.ArgumentObjectArg9Name)
+							{
+			
+								case "UserId":
+									obj.UserId = message.ArgumentObjectArg9StringValue; break;
+					
+								case "Epoc":
+									obj.Epoc = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+								case "DelayMins":
+									obj.DelayMins = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+								case "Score":
+									obj.Score = (int)message.ArgumentObjectArg9NumericValue.Value; break;
+					
+							}
+						}
+			
+				}
+			}
+		
+
+			public static class AndroidWebView__TelemetryUserInputSelectControlSchemeOptionsFactory
+			{
+				public static void HydrateArgumentObject(BindCallMessage message, object obj) { HydrateArgumentObjectTyped(message, (_TelemetryUserInputSelectControlSchemeOptions)obj); }
+
+				public static void HydrateArgumentObjectTyped(BindCallMessage message, _TelemetryUserInputSelectControlSchemeOptions obj)
+				{
+		
+					obj.Scheme = "";
+			
+						if (message.ArgumentObjectArg0Name != null)
+						{
+							switch (message.ArgumentObjectArg0Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg0StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg1Name != null)
+						{
+							switch (message.ArgumentObjectArg1Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg1StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg2Name != null)
+						{
+							switch (message.ArgumentObjectArg2Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg2StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg3Name != null)
+						{
+							switch (message.ArgumentObjectArg3Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg3StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg4Name != null)
+						{
+							switch (message.ArgumentObjectArg4Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg4StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg5Name != null)
+						{
+							switch (message.ArgumentObjectArg5Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg5StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg6Name != null)
+						{
+							switch (message.ArgumentObjectArg6Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg6StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg7Name != null)
+						{
+							switch (message.ArgumentObjectArg7Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg7StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg8Name != null)
+						{
+							switch (message.ArgumentObjectArg8Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg8StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg9Name != null)
+						{
+							switch (message.ArgumentObjectArg9Name)
+							{
+			
+								case "Scheme":
+									obj.Scheme = message.ArgumentObjectArg9StringValue; break;
+					
+							}
+						}
+			
+				}
+			}
+		
+
+			public static class AndroidWebView__TelemetryUserInputSelectTeleportModeOptionsFactory
+			{
+				public static void HydrateArgumentObject(BindCallMessage message, object obj) { HydrateArgumentObjectTyped(message, (_TelemetryUserInputSelectTeleportModeOptions)obj); }
+
+				public static void HydrateArgumentObjectTyped(BindCallMessage message, _TelemetryUserInputSelectTeleportModeOptions obj)
+				{
+		
+					obj.Mode = "";
+			
+						if (message.ArgumentObjectArg0Name != null)
+						{
+							switch (message.ArgumentObjectArg0Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg0StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg1Name != null)
+						{
+							switch (message.ArgumentObjectArg1Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg1StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg2Name != null)
+						{
+							switch (message.ArgumentObjectArg2Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg2StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg3Name != null)
+						{
+							switch (message.ArgumentObjectArg3Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg3StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg4Name != null)
+						{
+							switch (message.ArgumentObjectArg4Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg4StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg5Name != null)
+						{
+							switch (message.ArgumentObjectArg5Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg5StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg6Name != null)
+						{
+							switch (message.ArgumentObjectArg6Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg6StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg7Name != null)
+						{
+							switch (message.ArgumentObjectArg7Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg7StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg8Name != null)
+						{
+							switch (message.ArgumentObjectArg8Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg8StringValue; break;
+					
+							}
+						}
+			
+						if (message.ArgumentObjectArg9Name != null)
+						{
+							switch (message.ArgumentObjectArg9Name)
+							{
+			
+								case "Mode":
+									obj.Mode = message.ArgumentObjectArg9StringValue; break;
+					
+							}
+						}
+			
+				}
+			}
+		
