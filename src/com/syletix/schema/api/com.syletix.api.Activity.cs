@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Avro;
 using Avro.Specific;
 using UnityEngine;
-using com.syletix.schema.common;
 
 // ReSharper disable once CheckNamespace
 namespace com.syletix.schema.api

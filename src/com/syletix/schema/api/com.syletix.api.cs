@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Avro;
 using Avro.Specific;
 using UnityEngine;
-using com.syletix.schema.common;
 using Debug = UnityEngine.Debug;
 
 // ReSharper disable once CheckNamespace

@@ -219,6 +219,7 @@ namespace com.syletix.schema.events {
 
       if (unity_benchmark_heartbeat != null) {
         unity_benchmark_heartbeat.Release();
+        unity_benchmark_heartbeat = null;
       }
       Pools.ReleaseObject(this);
     }

@@ -1,9 +1,6 @@
 using Avro;
 using Avro.Specific;
 using com.syletix.schema.api;
-using com.syletix.schema.common;
-using com.syletix.schema.events.input;
-using com.syletix.schema.events.user;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Debug = UnityEngine.Debug;

@@ -1,0 +1,5 @@
+namespace com.syletix.schema.api
+{
+  public class User {
+  }
+}

@@ -1,0 +1,5 @@
+namespace com.syletix.schema.messages {
+  public enum MessageTargetType
+  {
+  }
+}
