@@ -62,10 +62,17 @@ public class UpdateQueue : MonoBehaviour {
     /// Queue that is the main priority heap that runs tasks when
     /// getting triggered in LateUpdate
     /// </summary>
-    private class MainQueue : StablePriorityQueue<QueueItem> {
+    private class MainQueue {
         public const int queueSize = 500;
 
-        public MainQueue() : base(queueSize) { }
+        // StablePriorityQueue is sealed, so the main queue holds one instead of deriving from it.
+        private readonly StablePriorityQueue<QueueItem> queue = new StablePriorityQueue<QueueItem>(queueSize);
+        public int Count => queue.Count;
+        public QueueItem First => queue.First;
+        public void Enqueue(QueueItem item, float priority) => queue.Enqueue(item, priority);
+        public QueueItem Dequeue() => queue.Dequeue();
+        public bool Contains(QueueItem item) => queue.Contains(item);
+        public void Remove(QueueItem item) => queue.Remove(item);
     }
 
     /// <summary>
@@ -359,7 +366,7 @@ public class UpdateQueue : MonoBehaviour {
         if (highPriQueue.Count > 0) {
             // The counter moves to the front priority. Tasks up to 10 ticks further on also run
             // this frame, even when over budget, as long as they share the front's priority.
-            queueTickCounter = highPriQueue.First.Priority;
+            queueTickCounter = (uint)highPriQueue.First.Priority;
             do {
                 shouldSkipFrame = RunTask(highPriQueue, pendingHighPriQueue);
                 // Over budget, the loop stops once it reaches an item with a priority other than
