@@ -67,9 +67,8 @@ public class BitFlagsValue : BaseMutableValue<ulong>
     /// </summary>
     public ulong NextBitFlag( bool initialValue = false )
     {
-        // After 64 flags nextBit has doubled past bit 63 to 0, which still passes this check. The
-        // check trips only while nextBit is above MaxBit.
-        Contract.Requires( nextBit <= MaxBit, "cannot support more than 64 flags" );
+        // After 64 flags nextBit has doubled past bit 63 to 0, which this check refuses.
+        Contract.Requires( nextBit != 0 && nextBit <= MaxBit, "cannot support more than 64 flags" );
         ulong flag = nextBit;
         nextBit *= 2;
         // Writes the initial state at once, so clearing a bit that is already clear raises no

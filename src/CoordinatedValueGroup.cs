@@ -57,10 +57,10 @@ public class CoordinatedValueGroup
             numGroupUpdatesInProgress -= 1;
         }
 
-        // IsDirty is never reset here, so later Ends with a count of zero still walk Values.
-        // FireIfDirty skips values that are clean.
+        // IsDirty is cleared here, so a later End with nothing changed counts no update.
         if ( numGroupUpdatesInProgress == 0 && IsDirty )
         {
+            IsDirty = false;
             UpdateCount += 1;
             foreach ( ICoordinatedValue value in Values )
             {

@@ -21,9 +21,10 @@ public class DelayedFlagValue : BaseValue<bool>
 
     public DelayedFlagValue(IValue<bool> observedFlag, float delayBeforeTrue = 1, float delayBeforeFalse = 1)
     {
-        EventHelper = new ValueEventHelper<bool>(this);
         ObservedFlag = observedFlag;
         value = ObservedFlag.Value;
+        // The helper's snapshot is taken once value holds the observed flag.
+        EventHelper = new ValueEventHelper<bool>(this);
 
         // The new value is read at fire time, not at change time, so a flag that changes and then
         // changes back within the delay produces no event.

@@ -341,8 +341,7 @@ public class InitStatus : MutableValue<InitState>
 
     public void CheckInitialized(string message, params string[] formatArgs)
     {
-        // Does not test IsInitialized; it delegates to CheckIsSet.
-        CheckIsSet(message, formatArgs);
+        Contract.Requires(IsInitialized, string.Format(message, formatArgs));
     }
 
     public static bool TryParseInitState(string value, out InitState state)

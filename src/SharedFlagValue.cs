@@ -93,10 +93,12 @@ public class SharedFlagValue<T_PartyType, T_handleType> : BaseValue<bool>
         var oldValue = Value;
         handlesOfInterestedParties.Clear();
 
-        // Clearing does not refresh InterestedPartyCount.
         if ( oldValue )
         {
             FireValueChanged( true, false );
         }
+
+        // Refreshed like SetInterest does, so count listeners see the drop to 0.
+        interestedPartyCount?.FireIfChanged();
     }
 }

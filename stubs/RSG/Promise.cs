@@ -1,6 +1,8 @@
 // Stand-in for the RSG promise library (not served by any registry), written from this project's
 // calls: settle once, handlers added to a settled promise run at once, Then/Catch chain, Done ends
-// a chain. A rejection that a handler has handled resolves the chained promise.
+// a chain. A rejection handler runs and the chained promise still rejects with the same exception:
+// InitStatus.InitAsync hands back a promise rejected with the failure on its synchronous path and
+// records the failure through its handler on its asynchronous one, so both paths end rejected.
 using System;
 using System.Collections.Generic;
 
@@ -132,8 +134,8 @@ namespace RSG
             }
         }
 
-        /// <summary>Chains a step: next gives the promise that the result follows; a handled
-        /// rejection resolves the result with its default, an unhandled one passes on.</summary>
+        /// <summary>Chains a step: next gives the promise that the result follows; a rejection
+        /// runs onRejected, if any, and passes on (or the handler's own exception does).</summary>
         internal TResult Chain<TResult, TValue>(TResult result, Action<TValue> resolve, Func<T, PromiseBase<TValue>> next,
             Action<Exception> onRejected)
             where TResult : PromiseBase<TValue>
@@ -167,7 +169,7 @@ namespace RSG
                     result.Settle(PromiseState.Rejected, default(TValue), handlerError);
                     return;
                 }
-                resolve(default(TValue));
+                result.Settle(PromiseState.Rejected, default(TValue), e);
             });
             return result;
         }
