@@ -147,7 +147,6 @@ public abstract class AbstractBaseValue<T>
     /// </summary>
     public void CheckIsSet( string message, params string[] formatArgs )
     {
-        // Formatted here: handed on as one object, the array would fill {0} and leave {1} unmatched.
         Contract.Requires( IsSet, string.Format( message, formatArgs ) );
     }
 

@@ -23,7 +23,6 @@ public class DelayedFlagValue : BaseValue<bool>
     {
         ObservedFlag = observedFlag;
         value = ObservedFlag.Value;
-        // The helper's snapshot is taken once value holds the observed flag.
         EventHelper = new ValueEventHelper<bool>(this);
 
         // The new value is read at fire time, not at change time, so a flag that changes and then
