@@ -1,6 +1,6 @@
 // Stand-in for DOTween (not served by any registry), written from this project's calls: float
-// tweens made by DOTween.To, played forward and backwards with a linear ease, and advanced each
-// frame by a hidden behaviour in the stand-in engine loop.
+// tweens made by DOTween.To, played forward and backwards with DOTween's default ease (OutQuad),
+// and advanced each frame by a hidden behaviour in the stand-in engine loop.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -153,9 +153,10 @@ namespace DG.Tweening
             this.setter = setter;
         }
 
+        /// <summary>Sets the value at progress (0..1 of the duration) on the OutQuad curve.</summary>
         protected override void Apply(float progress)
         {
-            setter(startValue + (endValue - startValue) * progress);
+            setter(startValue + (endValue - startValue) * progress * (2 - progress));
         }
     }
 }

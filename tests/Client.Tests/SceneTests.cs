@@ -137,7 +137,7 @@ public class SceneTests
         fade.FadeOut();
         runner.StartCoroutine(Wait(fade.WaitOnFadeOut(), () => fadedOut = true));
         EngineLoop.Step(0.35f);
-        Assert.Equal(0.5f, fade.fadeValue, 4);
+        Assert.Equal(0.75f, fade.fadeValue, 4); // DOTween's default ease, OutQuad
         Assert.False(fadedOut);
         EngineLoop.Step(0.35f);
         Assert.Equal(1f, fade.fadeValue);
@@ -154,7 +154,7 @@ public class SceneTests
         fade.SetFaded(false);
         fade.FadeOut(2f);
         EngineLoop.Step(1f);
-        Assert.Equal(0.5f, fade.fadeValue, 4);
+        Assert.Equal(0.75f, fade.fadeValue, 4);
 
         var material = fade.fadeMaterial;
         Assert.Equal("Legacy Shaders/Transparent/VertexLit", material.shader.name);
