@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Text;
 using UnityEngine;
+using Debug = UnityEngine.Debug;
 
 /// <summary>
 /// Records the milliseconds between successive RecordCompletion calls, plus a total, into a text

@@ -61,7 +61,7 @@ namespace UnityEngine
         public override string ToString() => $"({x:F1}, {y:F1})";
     }
 
-    public struct Vector3
+    public partial struct Vector3
     {
         public float x;
         public float y;
