@@ -46,7 +46,6 @@ public static class ProcessUtils
             try 
             {
                 process = Process.Start(startInfo);
-                process.EnableRaisingEvents = true;
 
                 // NB - these are register-before-begin operationsations
                 process.OutputDataReceived += (sender, ev) => stdout.Append(ev.Data);
@@ -55,11 +54,14 @@ public static class ProcessUtils
                 process.BeginErrorReadLine();
                 process.BeginOutputReadLine();
 
-                // NB - should register AFTER BeginXXX-ing to avoid race condition between handler and async cbs
+                // NB - registered AFTER BeginXXX-ing, and events are raised only once it is attached, so a
+                // child that has already exited still raises Exited
                 process.Exited += (sender, ev) => 
                 {
                     try
                     {
+                        // Waits until the redirected output has been read to its end.
+                        process.WaitForExit();
                         resolve(new ProcessResult(stdout.ToString(), stderr.ToString(), process.ExitCode));
                     }
                     finally
@@ -69,6 +71,7 @@ public static class ProcessUtils
                     }
 
                 };
+                process.EnableRaisingEvents = true;
             }
             catch (Exception ex)
             {

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using RSG;
+using UnityEngine;
+using Xunit;
+
+public class SchedulingTests
+{
+    public SchedulingTests()
+    {
+        EngineLoop.Reset();
+    }
+
+    /// <summary>Blocks until a promise settled on another thread; returns its value or throws its rejection.</summary>
+    private static T Await<T>(Action<Action<T>, Action<Exception>> done)
+    {
+        var settled = new ManualResetEventSlim();
+        T value = default;
+        Exception error = null;
+        done(v => { value = v; settled.Set(); }, e => { error = e; settled.Set(); });
+        Assert.True(settled.Wait(TimeSpan.FromSeconds(20)), "promise never settled");
+        if (error != null)
+        {
+            throw error;
+        }
+        return value;
+    }
+
+    private static T Await<T>(IPromise<T> promise) => Await<T>(promise.Done);
+
+    private static void Await(IPromise promise) => Await<object>((ok, fail) => promise.Done(() => ok(null), fail));
+
+    // S3
+    [Fact]
+    public void SlowUpdateHandlerRunsDueEntriesAndSendsErrorsToOnError()
+    {
+        var runs = new List<string>();
+        var errors = new List<Exception>();
+        var handler = new SlowUpdateHandler();
+        handler.Entries.Add(new SlowUpdateEntry(1f, t => runs.Add("p" + t)));
+        handler.Entries.Add(new SlowUpdateEntry(1f, t => runs.Add("a" + t), SlowUpdateEntry.State.ExecuteAsap));
+        handler.Entries.Add(new SlowUpdateEntry(0f, t => runs.Add("x" + t), SlowUpdateEntry.State.Paused));
+        handler.Entries.Add(new SlowUpdateEntry(1f, t => throw new InvalidOperationException("t" + t), onError: errors.Add));
+        handler.Tick(0f);
+        handler.Tick(0.5f);
+        handler.Entries[1].RunState = SlowUpdateEntry.State.ExecuteAsap;
+        handler.Tick(0.7f);
+        handler.Tick(1f);
+        Assert.Equal(new[] { "p0", "a0", "a0.7", "p1" }, runs);
+        Assert.Equal(new[] { "t0", "t1" }, errors.ConvertAll(e => e.Message));
+        Assert.Equal(SlowUpdateEntry.State.ExecutePeriodically, handler.Entries[1].RunState);
+    }
+
+    // S6
+    [Fact]
+    public void EventDispatcherKeepsFiringPastAThrowingHandler()
+    {
+        var seen = new List<string>();
+        var a = new object();
+        var b = new object();
+        var dispatcher = new EventDispatcher<string, int>(StringComparer.OrdinalIgnoreCase);
+        dispatcher.Subscribe(a, "tick", _ => throw new InvalidOperationException());
+        dispatcher.Subscribe(b, "TICK", n => seen.Add("b" + n));
+        dispatcher.Subscribe(a, "other", n => seen.Add("o" + n));
+        dispatcher.Fire("Tick", 1);
+        dispatcher.Unsubscribe(a);
+        dispatcher.Fire("tick", 2);
+        dispatcher.Fire("other", 3);
+        Assert.Equal(new[] { "b1", "b2" }, seen);
+    }
+
+    // S8
+    [Fact]
+    public void ThreadUtilsRunsOffTheCallingThreadAndRejectsOnAnException()
+    {
+        var gate = new ManualResetEventSlim();
+        int caller = Thread.CurrentThread.ManagedThreadId;
+        var value = ThreadUtils.Run(() =>
+        {
+            gate.Wait();
+            return Thread.CurrentThread.ManagedThreadId;
+        });
+        gate.Set();
+        Assert.NotEqual(caller, Await(value));
+        Assert.Equal("boom", Assert.Throws<InvalidOperationException>(
+            () => Await(ThreadUtils.Run(() => throw new InvalidOperationException("boom")))).Message);
+        Assert.Throws<InvalidOperationException>(() => Await(ThreadUtils.Run<int>(() => throw new InvalidOperationException())));
+        Assert.Equal(6, Await(Promise<int>.Resolved(2).ThenEnqueueInBackgroundAndAwait(n => n * 3)));
+    }
+
+    [Fact]
+    public void RunPeriodicallyReportsErrorsAndStopsWhenTheActionSaysSo()
+    {
+        int passes = 0;
+        var errors = new List<Exception>();
+        var thread = ThreadUtils.RunPeriodically("periodic", TimeSpan.FromMilliseconds(1), () =>
+        {
+            if (++passes == 2)
+            {
+                throw new InvalidOperationException();
+            }
+            return passes < 3;
+        }, e => errors.Add(e));
+        Assert.True(thread.Join(TimeSpan.FromSeconds(10)));
+        Assert.Equal(3, passes);
+        Assert.Single(errors);
+    }
+
+    // S9
+    [Fact]
+    public void ProcessUtilsRunsARealCommand()
+    {
+        var result = Await(ProcessUtils.Run(new ProcessStartInfo("sh", "-c \"echo hello; echo oops >&2; exit 3\"")));
+        Assert.Equal(3, result.ExitCode);
+        Assert.Equal("hello", result.StandardOutput);
+        Assert.Equal("oops", result.StandardError);
+        Assert.ThrowsAny<Exception>(() => Await(ProcessUtils.Run(new ProcessStartInfo("/no/such/command"))));
+    }
+
+    // Slip: a child that exits before Exited was attached never settled, and output could be cut short.
+    [Fact]
+    public void ProcessUtilsSettlesWithAllOutputForChildrenThatExitAtOnce()
+    {
+        for (int i = 0; i < 20; i++)
+        {
+            var result = Await(ProcessUtils.Run(new ProcessStartInfo("sh", "-c \"seq 1 200\"")));
+            Assert.Equal(0, result.ExitCode);
+            Assert.EndsWith("199200", result.StandardOutput);
+        }
+    }
+
+    // S10: a server on the loopback address only.
+    [Fact]
+    public void HttpUtilExecutesRequestsOffTheMainThread()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        string prefix = "http://127.0.0.1:" + port + "/";
+        using var listener = new HttpListener();
+        listener.Prefixes.Add(prefix);
+        listener.Start();
+        var server = new Thread(() =>
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.GetContext();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+                context.Response.StatusCode = context.Request.Url.AbsolutePath == "/missing" ? 404 : 200;
+                var bytes = Encoding.UTF8.GetBytes(context.Request.HttpMethod + ":" + body);
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }) { IsBackground = true };
+        server.Start();
+
+        using (var get = Await(HttpUtil.ExecuteAsync((HttpWebRequest)WebRequest.Create(prefix + "x"))))
+        {
+            Assert.Equal(HttpStatusCode.OK, get.StatusCode);
+            Assert.Equal("GET:", new StreamReader(get.GetResponseStream()).ReadToEnd());
+        }
+
+        var post = (HttpWebRequest)WebRequest.Create(prefix + "x");
+        post.Method = "POST";
+        using (var posted = Await(HttpUtil.ExecuteAsync(post, s => s.Write(Encoding.UTF8.GetBytes("data"), 0, 4))))
+        {
+            Assert.Equal("POST:data", new StreamReader(posted.GetResponseStream()).ReadToEnd());
+        }
+
+        var error = Assert.Throws<WebException>(() => Await(HttpUtil.ExecuteAsync((HttpWebRequest)WebRequest.Create(prefix + "missing"))));
+        Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)error.Response).StatusCode);
+        listener.Stop();
+    }
+}
