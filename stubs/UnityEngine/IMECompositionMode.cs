@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine's IMECompositionMode, written from this project's calls. Values are the engine's.
+namespace UnityEngine
+{
+    public enum IMECompositionMode
+    {
+        Auto = 0,
+        On = 1,
+        Off = 2,
+    }
+}
