@@ -11,8 +11,8 @@ namespace UnityEngine
     public static class Input
     {
         /// <summary>A key or button: its state now, the state before the last change, and the
-        /// frame in which it was changed.</summary>
-        private sealed class Press
+        /// frame in which it was changed. The SteamVR and OVR stand-ins keep their buttons so too.</summary>
+        internal sealed class Press
         {
             private bool pressed;
             private bool before;

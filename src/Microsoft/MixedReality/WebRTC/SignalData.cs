@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Networking;
-using UnityEngine.UI;
-using UnityEngine.Events;
 using Microsoft.MixedReality.WebRTC.Unity;
 using Microsoft.MixedReality.WebRTC;
 
