@@ -11,6 +11,7 @@ public class ClientStart : MonoBehaviour
         DontDestroyOnLoad(gameObject);
         UpdateQueue.Initialize();
         ValueReadyChecker.DefaultCoroutineRunner = this;
+        StartCoroutine(Zalrator.FilteredInput.SimulateInputCoroutine());
     }
 
     private void Update()
