@@ -20,7 +20,7 @@ namespace UnityEngine
 
             public void Set(bool value)
             {
-                if (changedAt < Time.frameCount)
+                if (changedAt != Time.frameCount)
                 {
                     before = pressed;
                 }
@@ -28,7 +28,7 @@ namespace UnityEngine
                 changedAt = Time.frameCount;
             }
 
-            public bool Held => changedAt < Time.frameCount ? pressed : before;
+            public bool Held => changedAt != Time.frameCount ? pressed : before;
 
             public bool Down => changedAt == Time.frameCount - 1 && pressed && !before;
 
