@@ -437,9 +437,12 @@ public class UpdateQueue : MonoBehaviour {
         //skip condition check is only used for the beginning of the LateUpdate loop,
         //(not for the end of the loop)
         var shouldSkipFrame = frameTimeAccumulatorInMs > maxFrameTimeInMs;
-        // The item is dequeued only after it runs, so a task that calls Remove on itself logs a
-        // failure and does not remove it.
-        mainQueue.Dequeue();
+        // The item is taken off only after it runs; a task that called Remove on itself is gone
+        // already, and a looping one is not put back.
+        if (!mainQueue.Contains(queueItem)) {
+            return shouldSkipFrame;
+        }
+        mainQueue.Remove(queueItem);
         // reinsert looping tasks, but only after running to avoid potential infinite recursion
         if (queueItem.IsLooping) {
             // Looping items go back to pending, not straight into the heap, so they are picked up

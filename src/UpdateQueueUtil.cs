@@ -42,9 +42,8 @@ public static class UpdateQueueUtil
 
     public static void ThenEnqueue<T>(this IPromise<T> promise, string taskDescription, Action<T> task, Action<Exception> onRejected)
     {
-        // Only exceptions thrown by the task reach onRejected here; a rejection of the source
-        // promise is not caught.
-        promise.Then(result => UpdateQueue.Enqueue(TaskWithReject(result, task, onRejected), taskDescription));
+        promise.Then(result => UpdateQueue.Enqueue(TaskWithReject(result, task, onRejected), taskDescription))
+            .Catch((ex) => onRejected(ex));
     }
 
     public static IPromise ThenEnqueueAndAwait(this IPromise promise, string taskDescription, Action task)

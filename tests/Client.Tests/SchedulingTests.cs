@@ -6,6 +6,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
+using DG.Tweening;
 using RSG;
 using UnityEngine;
 using Xunit;
@@ -185,5 +187,160 @@ public class SchedulingTests
         var error = Assert.Throws<WebException>(() => Await(HttpUtil.ExecuteAsync((HttpWebRequest)WebRequest.Create(prefix + "missing"))));
         Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)error.Response).StatusCode);
         listener.Stop();
+    }
+
+    private class Runner : MonoBehaviour
+    {
+    }
+
+    private enum Phase
+    {
+        Idle,
+        Loading,
+        Ready,
+        Broken
+    }
+
+    /// <summary>Starts the program as the host does, with the frame balancer off so runs repeat exactly.</summary>
+    private static void StartClient()
+    {
+        new GameObject("client").AddComponent<ClientStart>();
+        UpdateQueue.UseFrameBalancer = false;
+    }
+
+    private static string CaptureLog(Action action)
+    {
+        var previous = Console.Out;
+        var log = new StringWriter();
+        Console.SetOut(log);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Console.SetOut(previous);
+        }
+        return log.ToString();
+    }
+
+    // S1
+    [Fact]
+    public void UpdateQueueRunsEnqueuedWorkInLaterFrames()
+    {
+        StartClient();
+        var ran = new List<string>();
+        UpdateQueue.Enqueue(() =>
+        {
+            ran.Add("a");
+            UpdateQueue.Enqueue(() => ran.Add("c"), "c", 0, UpdateQueue.PriorityBucket.High);
+        }, "a");
+        UpdateQueue.Enqueue(() => ran.Add("b"), "b", 0, UpdateQueue.PriorityBucket.High);
+        Assert.Empty(ran);
+        EngineLoop.Step(0.1f);
+        Assert.Equal(new[] { "a", "b" }, ran);
+        EngineLoop.Step(0.1f);
+        Assert.Equal(new[] { "a", "b", "c" }, ran);
+    }
+
+    [Fact]
+    public void UpdateQueueLogsAndDropsAThrowingTask()
+    {
+        StartClient();
+        int throws = 0, after = 0;
+        UpdateQueue.Enqueue(() =>
+        {
+            throws++;
+            throw new InvalidOperationException("task failed");
+        }, "bad");
+        UpdateQueue.Enqueue(() => after++, "good");
+        string log = CaptureLog(() => EngineLoop.Run(3, 0.1f));
+        Assert.Contains("task failed", log);
+        Assert.Equal(1, throws);
+        Assert.Equal(1, after);
+    }
+
+    [Fact]
+    public void UpdateQueueLoopsALoopingItemUntilRemoved()
+    {
+        StartClient();
+        int loops = 0, once = 0;
+        var item = UpdateQueue.EnqueueLooping(() => loops++, "loop");
+        var last = UpdateQueue.EnqueueLooping(() => once++, "once");
+        EngineLoop.Run(3, 0.1f);
+        UpdateQueue.Remove(item);
+        UpdateQueue.RemoveLoopingAfterNextRun(last);
+        EngineLoop.Run(3, 0.1f);
+        Assert.Equal(3, loops);
+        Assert.Equal(4, once);
+    }
+
+    [Fact]
+    public void EnqueueAndAwaitSettlesWithTheTasksOutcome()
+    {
+        StartClient();
+        var value = UpdateQueue.EnqueueAndAwait(() => 5, "five");
+        var failed = UpdateQueue.EnqueueAndAwait(() => throw new InvalidOperationException("no"), "fail");
+        var inner = new Promise();
+        var chained = UpdateQueue.EnqueueAndAwait(() => (IPromise)inner, "chained");
+        Assert.Equal(PromiseState.Pending, value.CurState);
+        EngineLoop.Run(2, 0.1f);
+        Assert.Equal(5, Await(value));
+        Assert.Equal("no", Assert.Throws<InvalidOperationException>(() => Await(failed)).Message);
+        Assert.Equal(PromiseState.Pending, chained.CurState);
+        inner.Reject(new TimeoutException());
+        Assert.Throws<TimeoutException>(() => Await(chained));
+    }
+
+    // Slip: a task removing its own item made the loop dequeue the next item unrun.
+    [Fact]
+    public void ATaskThatRemovesItselfLeavesTheNextItemQueued()
+    {
+        StartClient();
+        var ran = new List<string>();
+        UpdateQueue.QueueItem self = null, looping = null;
+        self = UpdateQueue.Enqueue(() =>
+        {
+            ran.Add("self");
+            UpdateQueue.Remove(self);
+        }, "self");
+        UpdateQueue.Enqueue(() => ran.Add("next"), "next");
+        looping = UpdateQueue.EnqueueLooping(() =>
+        {
+            ran.Add("loop");
+            UpdateQueue.Remove(looping);
+        }, "loop");
+        string log = CaptureLog(() => EngineLoop.Run(3, 0.1f));
+        Assert.Equal(new[] { "self", "loop", "next" }, ran);
+        Assert.DoesNotContain("Exception", log);
+    }
+
+    [Fact]
+    public void ThenEnqueueRunsTheTaskOnTheQueueNotInline()
+    {
+        StartClient();
+        var seen = new List<string>();
+        var source = new Promise<int>();
+        source.ThenEnqueue("typed", n => seen.Add("got" + n), e => seen.Add("error"));
+        Promise.Rejected(new Exception()).ThenEnqueue("plain", () => seen.Add("never"), e => seen.Add("rejected"));
+        var doubled = Promise<int>.Resolved(4).ThenEnqueueAndAwait("double", (int n) => n * 2);
+        source.Resolve(4);
+        Assert.Equal(new[] { "rejected" }, seen);
+        Assert.Equal(PromiseState.Pending, doubled.CurState);
+        EngineLoop.Step(0.1f);
+        Assert.Equal(new[] { "rejected", "got4" }, seen);
+        Assert.Equal(8, Await(doubled));
+    }
+
+    // Slip: ThenEnqueue<T>(promise, Action<T>, onRejected) never handed the source's rejection on.
+    [Fact]
+    public void TypedThenEnqueueHandsTheSourceRejectionToOnRejected()
+    {
+        StartClient();
+        Exception seen = null;
+        var error = new InvalidOperationException();
+        Promise<int>.Rejected(error).ThenEnqueue("typed", (int n) => { }, e => seen = e);
+        EngineLoop.Step(0.1f);
+        Assert.Same(error, seen);
     }
 }
