@@ -343,4 +343,188 @@ public class SchedulingTests
         EngineLoop.Step(0.1f);
         Assert.Same(error, seen);
     }
+
+    // S2: due tasks go through the start's Update and run on the queue.
+    [Fact]
+    public void DelayedExecutionTaskRunsAfterItsDelay()
+    {
+        StartClient();
+        int runs = 0, cancelled = 0;
+        var task = new DelayedExecutionTask("t", 0.5f, () => runs++).Start();
+        new DelayedExecutionTask("c", 0.25f, () => cancelled++).Start().Cancel();
+        EngineLoop.Run(2, 0.25f);
+        Assert.Equal(0, runs);
+        EngineLoop.Run(2, 0.25f);
+        Assert.Equal(1, runs);
+        task.ExecuteAtOnce();
+        Assert.Equal(2, runs);
+        EngineLoop.Run(4, 0.25f);
+        Assert.Equal(2, runs);
+        Assert.Equal(0, cancelled);
+    }
+
+    [Fact]
+    public void DelayedExecutionTaskResetDelayPostponesOrShortens()
+    {
+        StartClient();
+        var ranAt = new List<float>();
+        var postponed = new DelayedExecutionTask("p", 0.5f, () => ranAt.Add(Time.time)).Start();
+        var shortened = new DelayedExecutionTask("s", 2f, () => ranAt.Add(-Time.time)).Start();
+        // Sticky: once a reset may not increase the delay, later resets only pull it earlier.
+        shortened.ResetDelay(0.5f, false);
+        EngineLoop.Step(0.25f);
+        postponed.ResetDelay();
+        shortened.ResetDelay(2f);
+        EngineLoop.Run(8, 0.25f);
+        Assert.Equal(new[] { -0.75f, 1f }, ranAt);
+    }
+
+    // S4
+    [Fact]
+    public void StateMachineMovesThroughEntryFunctions()
+    {
+        var machine = new StateMachine<Phase>(Phase.Idle);
+        var changes = new List<string>();
+        var exits = new List<Phase>();
+        var loaded = new Promise();
+        machine.WhenChanged += (prev, curr) => changes.Add(prev + ">" + curr);
+        machine.StateEntryFunctions[Phase.Loading] = (prev, curr, onExit) =>
+        {
+            onExit(next =>
+            {
+                exits.Add(next);
+                return Promise.Resolved();
+            });
+            return loaded;
+        };
+        var transition = machine.SetDesiredState(Phase.Loading);
+        Assert.True(machine.IsTransitioning);
+        Assert.Same(transition, machine.SetDesiredState(Phase.Ready));
+        Assert.Empty(changes);
+        loaded.Resolve();
+        Assert.Equal(Phase.Ready, Await(transition));
+        Assert.Equal(new[] { "Idle>Loading", "Loading>Ready" }, changes);
+        Assert.Equal(new[] { Phase.Ready }, exits);
+        Assert.False(machine.IsTransitioning);
+
+        Assert.Equal(Phase.Idle, Await(machine.PerformStateSequence(Phase.Broken, Phase.Idle)));
+        Assert.Equal("Broken>Idle", changes[changes.Count - 1]);
+    }
+
+    [Fact]
+    public void StateMachineRejectsAndMovesToErrorStateOnAFailingEntry()
+    {
+        var machine = new StateMachine<Phase>(Phase.Idle) { ErrorState = Phase.Broken };
+        var entered = new List<Phase>();
+        machine.StateEntryFunctions[Phase.Loading] = (prev, curr, onExit) => throw new InvalidOperationException("load");
+        machine.StateEntryFunctions[Phase.Broken] = (prev, curr, onExit) =>
+        {
+            entered.Add(prev);
+            return Promise.Resolved();
+        };
+        string log = CaptureLog(() =>
+        {
+            var error = Assert.ThrowsAny<Exception>(() => Await(machine.PerformStateSequence(Phase.Loading, Phase.Ready)));
+            Assert.Equal("load", error.InnerException.Message);
+        });
+        Assert.Contains("state transition from Idle to Loading failed", log);
+        Assert.Equal(Phase.Broken, machine.Value);
+        Assert.Equal(Phase.Broken, machine.DesiredState);
+        Assert.Equal(new[] { Phase.Loading }, entered);
+    }
+
+    // S5
+    [Fact]
+    public void LimitedFrequencyOperationGivesOneTrailingRun()
+    {
+        var runner = new GameObject("runner").AddComponent<Runner>();
+        var runs = new List<float>();
+        var operation = new LimitedFrequencyOperation(runner, 1f, () => runs.Add(Time.time));
+        operation.Trigger();
+        EngineLoop.Step(0.25f);
+        Assert.Equal(1f, operation.Trigger());
+        EngineLoop.Step(0.25f);
+        Assert.Equal(1f, operation.Trigger());
+        Assert.Equal(0.75f, operation.Trigger(0.25f));
+        EngineLoop.Run(8, 0.25f);
+        Assert.Equal(new[] { 0f, 0.75f }, runs);
+        Assert.Equal(2.5f, operation.Trigger(0f));
+        Assert.Equal(3, runs.Count);
+        runner.enabled = false;
+        Assert.Equal(float.MaxValue, operation.Trigger());
+    }
+
+    // S7
+    [Fact]
+    public void AsyncUtilTurnsCoroutinesTweensAndBeginEndPairsIntoPromises()
+    {
+        var runner = new GameObject("runner").AddComponent<Runner>();
+        var later = runner.RunAfterSeconds(0.5f, () => 7);
+        float value = 0;
+        var tween = DOTween.To(() => value, v => value = v, 1f, 0.5f);
+        var tweened = runner.WaitForCompletion(tween);
+        int repeats = 0;
+        var errors = new List<Exception>();
+        runner.Repeatedly(() =>
+        {
+            if (++repeats == 3)
+            {
+                throw new InvalidOperationException();
+            }
+        }, errors.Add);
+        bool nextFrame = false;
+        runner.RunNextFrame(() => nextFrame = true);
+        EngineLoop.Step(0.25f);
+        Assert.True(nextFrame);
+        Assert.Equal(PromiseState.Pending, later.CurState);
+        EngineLoop.Run(3, 0.25f);
+        Assert.Equal(7, Await(later));
+        Await(tweened);
+        Assert.Equal(1f, value);
+        Assert.Equal(3, repeats);
+        Assert.Single(errors);
+
+        var stream = new MemoryStream(new byte[] { 1, 2, 3 });
+        var buffer = new byte[8];
+        Assert.Equal(3, Await(AsyncUtil.Promisify((cb, st) => stream.BeginRead(buffer, 0, 8, cb, st), stream.EndRead)));
+    }
+
+    [Fact]
+    public void PromisifyRejectsWhenBeginOrEndThrows()
+    {
+        Assert.Throws<InvalidOperationException>(() => Await(AsyncUtil.Promisify(
+            (cb, st) => throw new InvalidOperationException(), r => { })));
+        Assert.Throws<IOException>(() => Await(AsyncUtil.Promisify<int>(
+            (cb, st) => Task.Run(() => cb(Task.CompletedTask)), r => throw new IOException())));
+        Assert.Throws<IOException>(() => Await(AsyncUtil.Promisify(
+            (cb, st) => { cb(Task.CompletedTask); return Task.CompletedTask; }, r => throw new IOException())));
+    }
+
+    [Fact]
+    public void StepwiseEnumeratorsReportErrorsAndWaitForPromises()
+    {
+        var runner = new GameObject("runner").AddComponent<Runner>();
+        var failing = runner.WaitForCoroutine(Fails());
+        var pending = new Promise<int>();
+        bool waited = false;
+        runner.StartCoroutineWithErrorHandling(WaitThenFlag(pending, () => waited = true), e => { });
+        EngineLoop.Run(2, 0.1f);
+        Assert.Equal("step 2", Assert.Throws<InvalidOperationException>(() => Await(failing)).Message);
+        Assert.False(waited);
+        pending.Reject(new Exception());
+        EngineLoop.Step(0.1f);
+        Assert.True(waited);
+    }
+
+    private static System.Collections.IEnumerator Fails()
+    {
+        yield return null;
+        throw new InvalidOperationException("step 2");
+    }
+
+    private static System.Collections.IEnumerator WaitThenFlag(IPromise<int> promise, Action flag)
+    {
+        yield return AsyncUtil.WaitForPromise(promise);
+        flag();
+    }
 }

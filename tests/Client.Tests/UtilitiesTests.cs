@@ -235,4 +235,34 @@ public class UtilitiesTests
         Assert.Equal(0.2f, turquoise.r, 3);
         Assert.Equal(0f, ((Color)DALVELIAColor.TransparentWhite).a);
     }
+
+    // U10: keys set now are what the next frame reads.
+    [Fact]
+    public void KeyboardShortcutsCombineModifiersWithKeys()
+    {
+        Input.ResetInputAxes();
+        try
+        {
+            Input.SetKey(KeyCode.RightCommand, true);
+            Input.SetKey(KeyCode.LeftAlt, true);
+            Input.SetKey(KeyCode.P, true);
+            EngineLoop.Step(0.1f);
+            Assert.True(KeyboardShortcuts.IsCommandAltDown(KeyCode.P));
+            Assert.True(KeyboardShortcuts.IsCtrlCmdDown(KeyCode.P));
+            Assert.False(KeyboardShortcuts.IsShiftAltDown(KeyCode.P));
+            EngineLoop.Step(0.1f);
+            Assert.False(KeyboardShortcuts.IsCommandAltDown(KeyCode.P));
+            Assert.True(KeyboardShortcuts.IsCommandAltPressed(KeyCode.P));
+            Input.SetKey(KeyCode.P, false);
+            Input.SetKey(KeyCode.LeftShift, true);
+            EngineLoop.Step(0.1f);
+            Assert.True(KeyboardShortcuts.IsCommandAltUp(KeyCode.P));
+            Assert.True(KeyboardShortcuts.IsShiftAltPressed());
+            Assert.False(KeyboardShortcuts.IsPrimaryReturnDown());
+        }
+        finally
+        {
+            Input.ResetInputAxes();
+        }
+    }
 }
