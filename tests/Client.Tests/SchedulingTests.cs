@@ -81,6 +81,7 @@ public class SchedulingTests
     [Fact]
     public void ThreadUtilsRunsOffTheCallingThreadAndRejectsOnAnException()
     {
+        // The work waits for the gate, so the test subscribes before the promise settles.
         var gate = new ManualResetEventSlim();
         int caller = Thread.CurrentThread.ManagedThreadId;
         var value = ThreadUtils.Run(() =>
@@ -88,11 +89,25 @@ public class SchedulingTests
             gate.Wait();
             return Thread.CurrentThread.ManagedThreadId;
         });
+        var failed = ThreadUtils.Run(() =>
+        {
+            gate.Wait();
+            throw new InvalidOperationException("boom");
+        });
+        var failedValue = ThreadUtils.Run<int>(() =>
+        {
+            gate.Wait();
+            throw new InvalidOperationException();
+        });
+        Exception error = null, valueError = null;
+        failed.Catch(e => error = e);
+        failedValue.Catch(e => valueError = e);
         gate.Set();
         Assert.NotEqual(caller, Await(value));
-        Assert.Equal("boom", Assert.Throws<InvalidOperationException>(
-            () => Await(ThreadUtils.Run(() => throw new InvalidOperationException("boom")))).Message);
-        Assert.Throws<InvalidOperationException>(() => Await(ThreadUtils.Run<int>(() => throw new InvalidOperationException())));
+        Assert.Equal("boom", Assert.Throws<InvalidOperationException>(() => Await(failed)).Message);
+        Assert.IsType<InvalidOperationException>(error);
+        Assert.Throws<InvalidOperationException>(() => Await(failedValue));
+        Assert.IsType<InvalidOperationException>(valueError);
         Assert.Equal(6, Await(Promise<int>.Resolved(2).ThenEnqueueInBackgroundAndAwait(n => n * 3)));
     }
 
@@ -428,6 +443,10 @@ public class SchedulingTests
             Assert.Equal("load", error.InnerException.Message);
         });
         Assert.Contains("state transition from Idle to Loading failed", log);
+        // A failing exit function is only logged; the transition goes on.
+        var leaving = new StateMachine<Phase>(Phase.Idle, next => Promise.Rejected(new TimeoutException("exit")));
+        log = CaptureLog(() => Assert.Equal(Phase.Ready, Await(leaving.SetDesiredState(Phase.Ready))));
+        Assert.Contains("exit", log);
         Assert.Equal(Phase.Broken, machine.Value);
         Assert.Equal(Phase.Broken, machine.DesiredState);
         Assert.Equal(new[] { Phase.Loading }, entered);
