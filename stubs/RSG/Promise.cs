@@ -1,8 +1,9 @@
 // Stand-in for the RSG promise library (not served by any registry), written from this project's
-// calls: settle once, handlers added to a settled promise run at once, Then/Catch chain, Done ends
-// a chain. A rejection handler runs and the chained promise still rejects with the same exception:
-// InitStatus.InitAsync hands back a promise rejected with the failure on its synchronous path and
-// records the failure through its handler on its asynchronous one, so both paths end rejected.
+// calls: settle once (thread-safe, as promises settle on worker threads too), handlers added to a
+// settled promise run at once, Then/Catch chain, Done ends a chain. A rejection handler runs and
+// the chained promise still rejects with the same exception: InitStatus.InitAsync hands back a
+// promise rejected with the failure on its synchronous path and records the failure through its
+// handler on its asynchronous one, so both paths end rejected.
 using System;
 using System.Collections.Generic;
 
@@ -86,6 +87,7 @@ namespace RSG
     {
         private List<KeyValuePair<Action<T>, Action<Exception>>> handlers =
             new List<KeyValuePair<Action<T>, Action<Exception>>>();
+        private readonly object settleLock = new object();
         private T value;
         private Exception rejection;
 
@@ -95,15 +97,19 @@ namespace RSG
 
         protected void Settle(PromiseState state, T resolvedValue, Exception ex)
         {
-            if (CurState != PromiseState.Pending)
+            List<KeyValuePair<Action<T>, Action<Exception>>> toRun;
+            lock (settleLock)
             {
-                throw new InvalidOperationException("The promise is already " + CurState + ".");
+                if (CurState != PromiseState.Pending)
+                {
+                    throw new InvalidOperationException("The promise is already " + CurState + ".");
+                }
+                value = resolvedValue;
+                rejection = ex;
+                CurState = state;
+                toRun = handlers;
+                handlers = null;
             }
-            CurState = state;
-            value = resolvedValue;
-            rejection = ex;
-            var toRun = handlers;
-            handlers = null;
             foreach (var handler in toRun)
             {
                 Run(handler.Key, handler.Value);
@@ -112,14 +118,15 @@ namespace RSG
 
         internal void Subscribe(Action<T> onResolved, Action<Exception> onRejected)
         {
-            if (CurState == PromiseState.Pending)
+            lock (settleLock)
             {
-                handlers.Add(new KeyValuePair<Action<T>, Action<Exception>>(onResolved, onRejected));
+                if (CurState == PromiseState.Pending)
+                {
+                    handlers.Add(new KeyValuePair<Action<T>, Action<Exception>>(onResolved, onRejected));
+                    return;
+                }
             }
-            else
-            {
-                Run(onResolved, onRejected);
-            }
+            Run(onResolved, onRejected);
         }
 
         private void Run(Action<T> onResolved, Action<Exception> onRejected)
