@@ -36,7 +36,7 @@ public class HMDTweenFade : MonoBehaviour
 
     public void SetFaded(bool shouldBeFaded)
     {
-        fadeTween.Goto(shouldBeFaded ? HMDTweenFade.FadeDuration : 0.0f, false);
+        fadeTween.Goto(shouldBeFaded ? fadeTween.Duration(true) : 0.0f, false);
         fadeTween.Pause();
     }
 

@@ -155,6 +155,8 @@ public class SceneTests
         fade.FadeOut(2f);
         EngineLoop.Step(1f);
         Assert.Equal(0.75f, fade.fadeValue, 4);
+        fade.SetFaded(true); // fully faded with a tween of another duration too
+        Assert.Equal(1f, fade.fadeValue);
 
         var material = fade.fadeMaterial;
         Assert.Equal("Legacy Shaders/Transparent/VertexLit", material.shader.name);
