@@ -5,7 +5,8 @@ public static partial class Base64
     /// <summary>
     /// Decodes into an array of exactly the decoded length, obtained from the shared pool. Characters
     /// at or below space are skipped; anything else outside the Base64 alphabet, data after '=', or
-    /// a length that is not whole groups of four throws FormatException.
+    /// a length that is not whole groups of four throws FormatException (three or more '=' are
+    /// refused before that, by FromBase64_ComputeResultLength).
     /// </summary>
     private static unsafe byte[] FromBase64CharPtrInToObtainedArray(char* inputPtr, int inputLength)
     {

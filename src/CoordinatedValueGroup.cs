@@ -76,15 +76,15 @@ public class CoordinatedValueGroup
     /// </summary>
     public void CancelGroupedUpdate()
     {
+        // Cancelling resets every nesting level at once, so outer Begin calls no longer have
+        // matching counts.
+        numGroupUpdatesInProgress = 0;
         if ( !IsDirty )
         {
             return;
         }
 
         IsDirty = false;
-        // Cancelling resets every nesting level at once, so outer Begin calls no longer have
-        // matching counts.
-        numGroupUpdatesInProgress = 0;
         foreach ( ICoordinatedValue value in Values )
         {
             if ( value.IsDirty )

@@ -330,7 +330,7 @@ public class InitStatus : MutableValue<InitState>
         {
             throw new ContractException(String.IsNullOrWhiteSpace(Name)
                 ? "Cannot use the given object until it's initialized!"
-                : "Cannot use " + Name + " until it's unitialized!");
+                : "Cannot use " + Name + " until it's initialized!");
         }
     }
 
@@ -341,7 +341,7 @@ public class InitStatus : MutableValue<InitState>
 
     public void CheckInitialized(string message, params string[] formatArgs)
     {
-        Contract.Requires(IsInitialized, string.Format(message, formatArgs));
+        if (!IsInitialized) throw new ContractException(string.Format(message, formatArgs));
     }
 
     public static bool TryParseInitState(string value, out InitState state)

@@ -77,7 +77,7 @@ public class LimitedFrequencyOperation
             // maxDelay, when given, replaces MinPeriod as the spacing from the last run. For
             // example, a last run at 10 with MinPeriod 2, triggered at 11, is scheduled for 12.
             var minExecutionTime = ExecutionTime + (maxDelay ?? MinPeriod);
-            if (now > minExecutionTime)
+            if (now >= minExecutionTime)
             {
                 ExecutionTime = now;
                 RunOperationSafely();

@@ -469,6 +469,11 @@ public class SchedulingTests
         Assert.Equal(new[] { 0f, 0.75f }, runs);
         Assert.Equal(2.5f, operation.Trigger(0f));
         Assert.Equal(3, runs.Count);
+        Assert.Equal(2.5f, operation.Trigger(0f)); // again at once, in the same frame
+        Assert.Equal(4, runs.Count);
+        EngineLoop.Run(4, 0.25f);
+        Assert.Equal(3.5f, operation.Trigger()); // exactly MinPeriod after the last run
+        Assert.Equal(5, runs.Count);
         runner.enabled = false;
         Assert.Equal(float.MaxValue, operation.Trigger());
     }

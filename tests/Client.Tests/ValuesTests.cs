@@ -58,6 +58,8 @@ public class ValuesTests
         var value = new MutableValue<string>();
         var ex = Assert.Throws<ContractException>(() => value.CheckIsSet("need {0} and {1}", "a", "b"));
         Assert.Equal("need a and b", ex.Message);
+        value.Value = "set";
+        value.CheckIsSet("formatted only on failure {0} {1}", "a");
     }
 
     [Fact]
@@ -182,6 +184,17 @@ public class ValuesTests
         group.DoGroupedUpdate(() => { });
         Assert.False(group.IsDirty);
         Assert.Equal(1, group.UpdateCount);
+    }
+
+    [Fact]
+    public void Slip_AFailedGroupedUpdateThatChangedNothingEndsTheGroup()
+    {
+        var group = new CoordinatedValueGroup();
+        var value = new CoordinatedValue<int>(group);
+        value.WhenChanged += Record<int>();
+        Assert.Throws<InvalidOperationException>(() => group.DoGroupedUpdate(() => throw new InvalidOperationException()));
+        value.Value = 5;
+        Assert.Equal(new[] { "0>5" }, log);
     }
 
     // V6
@@ -381,6 +394,7 @@ public class ValuesTests
         status.SetInitFailed(new Exception("x"));
         var ex = Assert.Throws<ContractException>(() => status.CheckInitialized("{0} not ready", "s"));
         Assert.Equal("s not ready", ex.Message);
+        Assert.Equal("Cannot use s until it's initialized!", Assert.Throws<ContractException>(() => status.CheckInitialized()).Message);
     }
 
     // V13
