@@ -100,13 +100,14 @@ public class SchedulingTests
             throw new InvalidOperationException();
         });
         Exception error = null, valueError = null;
-        failed.Catch(e => error = e);
-        failedValue.Catch(e => valueError = e);
+        // The chained promises settle only after their handlers ran (on the worker thread).
+        var caught = failed.Catch(e => error = e);
+        var caughtValue = failedValue.Catch(e => valueError = e);
         gate.Set();
         Assert.NotEqual(caller, Await(value));
-        Assert.Equal("boom", Assert.Throws<InvalidOperationException>(() => Await(failed)).Message);
+        Assert.Equal("boom", Assert.Throws<InvalidOperationException>(() => Await(caught)).Message);
         Assert.IsType<InvalidOperationException>(error);
-        Assert.Throws<InvalidOperationException>(() => Await(failedValue));
+        Assert.Throws<InvalidOperationException>(() => Await(caughtValue));
         Assert.IsType<InvalidOperationException>(valueError);
         Assert.Equal(6, Await(Promise<int>.Resolved(2).ThenEnqueueInBackgroundAndAwait(n => n * 3)));
     }
