@@ -26,7 +26,8 @@ public class HMDTweenFade : MonoBehaviour
 
     private Tweener CreateTween(float duration)
     {
-        return DOTween.To(() => fadeValue, (float val) => fadeValue = val, 1.0f, duration).SetAutoKill(false);
+        // Always from 0, so a tween remade while faded still has a way back.
+        return DOTween.To(() => 0.0f, (float val) => fadeValue = val, 1.0f, duration).SetAutoKill(false);
     }
 
     private void OnDestroy()
@@ -72,6 +73,7 @@ public class HMDTweenFade : MonoBehaviour
         if (!fadeTween.Duration(true).NearlyEqual(duration))
         {
             fadeTween = CreateTween(duration);
+            fadeTween.Goto(fadeTween.Duration(true) * fadeValue);
         }
 
         fadeTween.PlayForward();
@@ -94,6 +96,7 @@ public class HMDTweenFade : MonoBehaviour
         if (!fadeTween.Duration(true).NearlyEqual(duration))
         {
             fadeTween = CreateTween(duration);
+            fadeTween.Goto(fadeTween.Duration(true) * fadeValue);
         }
 
         fadeTween.PlayBackwards();

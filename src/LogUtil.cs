@@ -43,7 +43,7 @@ public static class LogUtil
 			toString = elem => elem.ToString();
 		}
 
-		if (count < 0)
+		if (count < 0 || count > col.Count)
 		{
 			count = col.Count;
 		}

@@ -157,6 +157,9 @@ public class SceneTests
         Assert.Equal(0.75f, fade.fadeValue, 4);
         fade.SetFaded(true); // fully faded with a tween of another duration too
         Assert.Equal(1f, fade.fadeValue);
+        fade.FadeIn(0.3f); // a tween remade while faded fades back in
+        EngineLoop.Run(2, 0.2f);
+        Assert.Equal(0f, fade.fadeValue);
 
         var material = fade.fadeMaterial;
         Assert.Equal("Legacy Shaders/Transparent/VertexLit", material.shader.name);

@@ -86,6 +86,7 @@ public class SchemaTests
         received.Read(prot);
 
         Assert.Equal(sent, received);
+        Assert.Equal(sent.GetHashCode(), received.GetHashCode());
         Assert.Equal(0, prot.RecursionDepth);
         Assert.Equal(0, buffer.Remaining);
     }

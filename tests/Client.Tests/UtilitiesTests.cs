@@ -205,6 +205,7 @@ public class UtilitiesTests
         Assert.Matches(@"^Total: \d+ms$", lines[2]);
 
         Assert.Equal("a, b", new List<string> { "a", "b", "c" }.AsDelimitedString(2));
+        Assert.Equal("a, b, c", new List<string> { "a", "b", "c" }.AsDelimitedString(5));
         Assert.Equal("A|B|C", new List<string> { "a", "b", "c" }.AsDelimitedString(-1, "|", s => s.ToUpper()));
         Assert.EndsWith("] hi 1", LogUtil.FormatWithTimestamp("hi {0}", 1));
         Assert.Equal("[1.500] m", LogUtil.TS("m", LogUtil.Start.AddSeconds(1.5)));

@@ -298,7 +298,7 @@ namespace com.syletix.data.schema {
     }
 
     /// <summary>
-    /// The byte array's hash is its default object hash. A null Uuid, Src or TextureDataUri throws
+    /// The byte array is hashed by its content, as Equals compares it. A null Uuid or Src throws
     /// here.
     /// </summary>
     public override int GetHashCode() {
@@ -307,9 +307,7 @@ namespace com.syletix.data.schema {
         hashcode = (hashcode * 397) ^ Uuid.GetHashCode();
         hashcode = (hashcode * 397) ^ SourceHash.GetHashCode();
         hashcode = (hashcode * 397) ^ Src.GetHashCode();
-        // This hash depends on the array instance rather than its content, so two textures that
-        // Equals treats as equal can hash differently.
-        hashcode = (hashcode * 397) ^ TextureDataUri.GetHashCode();
+        hashcode = (hashcode * 397) ^ TCollections.GetHashCode(TextureDataUri);
         hashcode = (hashcode * 397) ^ FlipY.GetHashCode();
         // Double.Equals treats NaN as equal to NaN, so a texture with NaN offsets still equals a
         // copy of itself.
