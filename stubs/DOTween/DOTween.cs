@@ -62,11 +62,7 @@ namespace DG.Tweening
 
         internal bool AutoKill { get; set; } = true;
 
-        public float fullPosition
-        {
-            get { return position; }
-            set { Goto(value); }
-        }
+        public float fullPosition => position;
 
         public float Duration(bool includeLoops = true)
         {

@@ -23,7 +23,6 @@ public static class OVRInput
     [Flags]
     public enum Button
     {
-        None = 0,
         One = 0x01,
         Two = 0x02,
         Three = 0x04,
@@ -33,8 +32,6 @@ public static class OVRInput
 
     public enum Axis2D
     {
-        None = 0,
-        PrimaryThumbstick = 0x01,
         SecondaryThumbstick = 0x04,
     }
 

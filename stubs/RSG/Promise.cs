@@ -34,10 +34,6 @@ namespace RSG
 
         IPromise Catch(Action<Exception> onRejected);
 
-        void Done();
-
-        void Done(Action onResolved);
-
         void Done(Action onResolved, Action<Exception> onRejected);
     }
 
@@ -54,21 +50,13 @@ namespace RSG
 
         IPromise Then(Action<T> onResolved);
 
-        IPromise Then(Action<T> onResolved, Action<Exception> onRejected);
-
         IPromise Then(Func<T, IPromise> onResolved);
 
-        IPromise Then(Func<T, IPromise> onResolved, Action<Exception> onRejected);
-
         IPromise<TConverted> Then<TConverted>(Func<T, IPromise<TConverted>> onResolved);
-
-        IPromise<TConverted> Then<TConverted>(Func<T, IPromise<TConverted>> onResolved, Action<Exception> onRejected);
 
         IPromise<TConverted> Then<TConverted>(Func<T, TConverted> transform);
 
         IPromise<T> Catch(Action<Exception> onRejected);
-
-        void Done();
 
         void Done(Action<T> onResolved);
 
@@ -205,7 +193,7 @@ namespace RSG
 
         protected void DoneWith(Action<T> onResolved, Action<Exception> onRejected)
         {
-            Subscribe(onResolved ?? (_ => { }), onRejected ?? (_ => { }));
+            Subscribe(onResolved, onRejected ?? (_ => { }));
         }
     }
 
@@ -330,16 +318,6 @@ namespace RSG
             return Then(() => { }, onRejected);
         }
 
-        public void Done()
-        {
-            DoneWith(null, null);
-        }
-
-        public void Done(Action onResolved)
-        {
-            DoneWith(_ => onResolved(), null);
-        }
-
         public void Done(Action onResolved, Action<Exception> onRejected)
         {
             DoneWith(_ => onResolved(), onRejected);
@@ -397,7 +375,7 @@ namespace RSG
             return Then(onResolved, null);
         }
 
-        public IPromise Then(Action<T> onResolved, Action<Exception> onRejected)
+        private IPromise Then(Action<T> onResolved, Action<Exception> onRejected)
         {
             return Then(v =>
             {
@@ -411,7 +389,7 @@ namespace RSG
             return Then(onResolved, null);
         }
 
-        public IPromise Then(Func<T, IPromise> onResolved, Action<Exception> onRejected)
+        private IPromise Then(Func<T, IPromise> onResolved, Action<Exception> onRejected)
         {
             var result = new Promise();
             return Chain<Promise, object>(result, _ => result.Resolve(), v => Of(onResolved(v)), onRejected);
@@ -422,7 +400,7 @@ namespace RSG
             return Then(onResolved, null);
         }
 
-        public IPromise<TConverted> Then<TConverted>(Func<T, IPromise<TConverted>> onResolved, Action<Exception> onRejected)
+        private IPromise<TConverted> Then<TConverted>(Func<T, IPromise<TConverted>> onResolved, Action<Exception> onRejected)
         {
             var result = new Promise<TConverted>();
             return Chain<Promise<TConverted>, TConverted>(result, result.Resolve, v => Of(onResolved(v)), onRejected);
@@ -437,11 +415,6 @@ namespace RSG
         {
             var result = new Promise<T>();
             return Chain<Promise<T>, T>(result, result.Resolve, v => Of(Resolved(v)), onRejected);
-        }
-
-        public void Done()
-        {
-            DoneWith(null, null);
         }
 
         public void Done(Action<T> onResolved)

@@ -1,7 +1,7 @@
 // Stand-in for the SteamVR plugin, written from this project's calls: tracked objects and the
 // controller devices read through SteamVR_Controller.Input(index). No headset is read: a device
 // answers a neutral state (touchpad at 0, nothing pressed) unless the host or a test sets one with
-// SetAxis / SetPress / SetHairTrigger. Presses are read by the next frame, as Input's are.
+// SetAxis / SetHairTrigger. Presses are read by the next frame, as Input's are.
 using System.Collections.Generic;
 using UnityEngine;
 using Valve.VR;
@@ -32,33 +32,20 @@ public static class SteamVR_Controller
     public sealed class Device
     {
         private readonly Dictionary<EVRButtonId, Vector2> axes = new Dictionary<EVRButtonId, Vector2>();
-        private readonly Dictionary<ulong, Input.Press> presses = new Dictionary<ulong, Input.Press>();
         private readonly Input.Press hairTrigger = new Input.Press();
 
         public void SetAxis(EVRButtonId axis, Vector2 value) => axes[axis] = value;
 
-        public void SetPress(ulong buttonMask, bool pressed) => Press(buttonMask).Set(pressed);
-
         public void SetHairTrigger(bool pressed) => hairTrigger.Set(pressed);
-
-        private Input.Press Press(ulong buttonMask)
-        {
-            if (!presses.TryGetValue(buttonMask, out var press))
-            {
-                press = new Input.Press();
-                presses[buttonMask] = press;
-            }
-            return press;
-        }
 
         public Vector2 GetAxis(EVRButtonId buttonId = EVRButtonId.k_EButton_Axis0) =>
             axes.TryGetValue(buttonId, out var value) ? value : Vector2.zero;
 
-        public bool GetPress(ulong buttonMask) => Press(buttonMask).Held;
+        public bool GetPress(ulong buttonMask) => false;
 
-        public bool GetPressDown(ulong buttonMask) => Press(buttonMask).Down;
+        public bool GetPressDown(ulong buttonMask) => false;
 
-        public bool GetPressUp(ulong buttonMask) => Press(buttonMask).Up;
+        public bool GetPressUp(ulong buttonMask) => false;
 
         public bool GetHairTrigger() => hairTrigger.Held;
 

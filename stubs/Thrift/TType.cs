@@ -6,15 +6,12 @@ namespace Thrift.Protocol
     {
         Stop = 0,
         Bool = 2,
-        Byte = 3,
         Double = 4,
         I16 = 6,
         I32 = 8,
         I64 = 10,
         String = 11,
         Struct = 12,
-        Map = 13,
-        Set = 14,
         List = 15
     }
 
@@ -36,10 +33,7 @@ namespace Thrift.Protocol
     {
         public TStruct(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; set; }
     }
 
     public struct TList

@@ -1,11 +1,8 @@
 // Stand-in for UnityEngine's AccelerationEvent, written from this project's calls: the input
-// layers only pass these through.
+// layers only pass these through and read nothing from them, so one carries nothing.
 namespace UnityEngine
 {
     public struct AccelerationEvent
     {
-        public Vector3 acceleration { get; set; }
-
-        public float deltaTime { get; set; }
     }
 }

@@ -14,8 +14,6 @@ namespace UnityEngine
 
     public class BoxCollider : Collider
     {
-        public Vector3 center { get; set; } = Vector3.zero;
-
         public Vector3 size { get; set; } = Vector3.one;
 
         public override Bounds bounds
@@ -26,7 +24,7 @@ namespace UnityEngine
                 var max = -min;
                 for (int i = 0; i < 8; i++)
                 {
-                    var corner = transform.TransformPoint(center + Vector3.Scale(size * 0.5f,
+                    var corner = transform.TransformPoint(Vector3.Scale(size * 0.5f,
                         new Vector3((i & 1) == 0 ? -1 : 1, (i & 2) == 0 ? -1 : 1, (i & 4) == 0 ? -1 : 1)));
                     min = new Vector3(Mathf.Min(min.x, corner.x), Mathf.Min(min.y, corner.y), Mathf.Min(min.z, corner.z));
                     max = new Vector3(Mathf.Max(max.x, corner.x), Mathf.Max(max.y, corner.y), Mathf.Max(max.z, corner.z));
@@ -38,8 +36,8 @@ namespace UnityEngine
         public override Vector3 ClosestPoint(Vector3 position)
         {
             var local = transform.InverseTransformPoint(position);
-            var lo = center - size * 0.5f;
-            var hi = center + size * 0.5f;
+            var hi = size * 0.5f;
+            var lo = -hi;
             return transform.TransformPoint(new Vector3(Mathf.Clamp(local.x, lo.x, hi.x),
                 Mathf.Clamp(local.y, lo.y, hi.y), Mathf.Clamp(local.z, lo.z, hi.z)));
         }

@@ -1,9 +1,8 @@
 // Stand-in for UnityEngine's Compass, written from this project's calls: the input layers only
-// pass the device's compass through; this one is off.
+// pass the device's compass through and read nothing from it, so it carries nothing.
 namespace UnityEngine
 {
     public sealed class Compass
     {
-        public bool enabled { get; set; }
     }
 }

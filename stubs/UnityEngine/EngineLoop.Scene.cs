@@ -1,4 +1,4 @@
-// Stand-in for the Unity player loop, written for this project's scripts: the host's side of
+// Stand-in for Unity's player loop, written from this project's calls: the host's side of
 // physics contacts (sent to behaviours by Unity's message names, with their argument) and of
 // scene loads (every root object not kept by DontDestroyOnLoad is destroyed).
 using System;

@@ -4,7 +4,5 @@ namespace UnityEngine
     public enum IMECompositionMode
     {
         Auto = 0,
-        On = 1,
-        Off = 2,
     }
 }

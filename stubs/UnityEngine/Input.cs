@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine's Input, written from this project's calls. No device is read: every
 // key, button and axis answers a neutral state (released, 0) unless the host or a test sets one
-// with SetKey / SetButton / SetMouseButton / SetAxis or the property setters. Like the engine,
+// with SetKey / SetButton / SetMouseButton / SetAxis. Like the engine,
 // which samples devices as a frame starts, a key or button set now is what the next frame
 // (EngineLoop.Step) reads, and its Down/Up is true for that one frame only.
 using System.Collections.Generic;
@@ -41,8 +41,6 @@ namespace UnityEngine
         private static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
 
         public static void SetKey(KeyCode key, bool pressed) => Get(keys, key).Set(pressed);
-
-        public static void SetKey(string name, bool pressed) => Get(keys, name).Set(pressed);
 
         public static void SetButton(string buttonName, bool pressed) => Get(buttons, buttonName).Set(pressed);
 
@@ -108,25 +106,23 @@ namespace UnityEngine
             axes.Clear();
         }
 
-        public static Touch[] touches { get; set; } = new Touch[0];
+        public static Touch[] touches { get; } = new Touch[0];
 
         public static int touchCount => touches.Length;
 
         public static Touch GetTouch(int index) => touches[index];
 
-        public static Vector3 mousePosition { get; set; }
+        public static Vector3 mousePosition { get; }
 
-        public static bool mousePresent { get; set; } = true;
+        public static bool mousePresent { get; } = true;
 
-        public static string inputString { get; set; } = "";
+        public static string inputString { get; } = "";
 
-        public static string[] JoystickNames { get; set; } = new string[0];
+        public static string[] GetJoystickNames() => new string[0];
 
-        public static string[] GetJoystickNames() => JoystickNames;
+        public static Vector3 acceleration { get; }
 
-        public static Vector3 acceleration { get; set; }
-
-        public static AccelerationEvent[] accelerationEvents { get; set; } = new AccelerationEvent[0];
+        public static AccelerationEvent[] accelerationEvents { get; } = new AccelerationEvent[0];
 
         public static int accelerationEventCount => accelerationEvents.Length;
 
@@ -134,15 +130,15 @@ namespace UnityEngine
 
         public static Compass compass { get; } = new Compass();
 
-        public static DeviceOrientation deviceOrientation { get; set; } = DeviceOrientation.Unknown;
+        public static DeviceOrientation deviceOrientation { get; } = DeviceOrientation.Unknown;
 
         public static bool compensateSensors { get; set; } = true;
 
         public static IMECompositionMode imeCompositionMode { get; set; } = IMECompositionMode.Auto;
 
-        public static bool imeIsSelected { get; set; }
+        public static bool imeIsSelected { get; }
 
-        public static string compositionString { get; set; } = "";
+        public static string compositionString { get; } = "";
 
         public static Vector2 compositionCursorPos { get; set; }
 

@@ -1,17 +1,12 @@
-// Stand-in for UnityEngine's KeyCode, written from this project's calls (the keys the shortcuts and
-// input layers name, with the letters a shortcut is built from). Values are the engine's.
+// Stand-in for UnityEngine's KeyCode, written from this project's calls: it holds the key codes
+// this project's input layers and shortcuts name. Values are the engine's.
 namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0,
-        Backspace = 8,
-        Tab = 9,
         Return = 13,
-        Escape = 27,
         Space = 32,
-        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        Delete = 127,
+        P = 112,
         RightShift = 303,
         LeftShift = 304,
         RightControl = 305,

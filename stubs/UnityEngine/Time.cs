@@ -31,11 +31,6 @@ namespace UnityEngine
             Write("Log", string.Format(format, args));
         }
 
-        public static void LogWarning(object message)
-        {
-            Write("Warning", message);
-        }
-
         public static void LogWarningFormat(string format, params object[] args)
         {
             Write("Warning", string.Format(format, args));

@@ -1,11 +1,8 @@
 // Stand-in for UnityEngine's Touch, written from this project's calls: the input layers only pass
-// touches through, so a touch carries just the finger and where it is.
+// touches through and read nothing from them, so a touch carries nothing.
 namespace UnityEngine
 {
     public struct Touch
     {
-        public int fingerId { get; set; }
-
-        public Vector2 position { get; set; }
     }
 }
