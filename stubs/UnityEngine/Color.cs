@@ -18,8 +18,6 @@ namespace UnityEngine
 
         public static Color black => new Color(0, 0, 0, 1);
 
-        public static implicit operator Color(Color32 c) => new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
-
         public override string ToString() => $"RGBA({r:F3}, {g:F3}, {b:F3}, {a:F3})";
     }
 

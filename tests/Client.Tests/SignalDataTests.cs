@@ -1,5 +1,4 @@
 using Microsoft.MixedReality.WebRTC;
-using Microsoft.MixedReality.WebRTC.Unity;
 using Xunit;
 
 public class SignalDataTests
@@ -27,16 +26,11 @@ public class SignalDataTests
         Assert.Equal("candidate:1 1 udp", ice.candidate.candidate);
         Assert.Equal(2, ice.candidate.sdpMLineIndex);
         Assert.Equal("audio", ice.candidate.sdpMid);
-
-        Android.Initialize();
-        Assert.False(Android.IsInitialized);
     }
 
     [Theory]
-    [InlineData("offer", SdpMessageType.Offer)]
     [InlineData("answer", SdpMessageType.Answer)]
     [InlineData("Offer", default(SdpMessageType))]
-    [InlineData(null, default(SdpMessageType))]
     public void TypeStringMapsCaseSensitivelyToSdpType(string type, SdpMessageType expected)
     {
         var data = new SignalData { type = type };

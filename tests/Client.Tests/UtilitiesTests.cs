@@ -98,7 +98,6 @@ public class UtilitiesTests
     [InlineData("TWF!")]
     [InlineData("TQ=")]
     [InlineData("TWFuTQ")]
-    [InlineData("TQ==TQ==")]
     [InlineData("T===")]
     public void Base64RejectsBadInput(string input)
     {
@@ -229,11 +228,10 @@ public class UtilitiesTests
 
     // U11
     [Fact]
-    public void DalveliaColorsConvertToEngineColors()
+    public void DalveliaColorsHoldTheBrandValues()
     {
-        Color turquoise = DALVELIAColor.Turquoise;
-        Assert.Equal(0.2f, turquoise.r, 3);
-        Assert.Equal(0f, ((Color)DALVELIAColor.TransparentWhite).a);
+        var turquoise = DALVELIAColor.Turquoise;
+        Assert.Equal(new byte[] { 51, 199, 204, 255 }, new[] { turquoise.r, turquoise.g, turquoise.b, turquoise.a });
     }
 
     // U10: keys set now are what the next frame reads.

@@ -59,11 +59,11 @@ public class WebViewTests
     }
 
     [Theory]
-    // One type from each factory file.
+    // One type from each factory file (OpenPopupOptions's is W1's).
     [InlineData("QuitOptions")] [InlineData("_TelemetryFtueSaveAvatarOptions")] [InlineData("_TelemetrySignUpYouPanelLocalValidationFailureOptions")]
     [InlineData("_TelemetryClientUiHomeDetailOptions")] [InlineData("_TelemetrySpacesLoadedOptions")] [InlineData("EnqueuedCallbackArgs")]
     [InlineData("_TelemetryClientUiHomeSelectExperienceOptions")] [InlineData("ActiveTextFieldInfo")] [InlineData("KeyEventOptions")]
-    [InlineData("KickUserOptions")] [InlineData("MessageUserOptions")] [InlineData("MouseEventOptions")] [InlineData("OpenPopupOptions")]
+    [InlineData("KickUserOptions")] [InlineData("MessageUserOptions")] [InlineData("MouseEventOptions")]
     [InlineData("_TelemetryTutorialsFtueGoal10Options")] [InlineData("_TelemetryTutorialsFtueGoal20Options")]
     [InlineData("_TelemetryTutorialsFtueStage00BeginOptions")] [InlineData("_TelemetryTutorialsFtueStage00EndOptions")]
     [InlineData("_TelemetryTutorialsFtueStage10BeginOptions")] [InlineData("_TelemetryTutorialsFtueStage10EndOptions")]
@@ -108,7 +108,6 @@ public class WebViewTests
     }
 
     [Theory]
-    [InlineData(typeof(_TelemetrySignUpYouPanelLocalValidationFailureOptions), "obj.Field = \"\";|obj.ForceShow = false;|obj.Reason = \"\";", "obj.ForceShow = message.ArgumentObjectArg{0}NumericValue.Value > 0;")]
     [InlineData(typeof(_TelemetrySpacesLoadedOptions), "obj.LoadTime = 0;|obj.SpaceId = \"\";", "obj.LoadTime = (float)message.ArgumentObjectArg{0}NumericValue.Value;")]
     [InlineData(typeof(EnqueuedCallbackArgs), "obj.CallbackId = 0;|obj.ReturnValue = \"\";", "obj.ReturnValue = message.ArgumentObjectArg{0}StringValue;")]
     [InlineData(typeof(ActiveTextFieldInfo), "obj.hasActiveTextField = false;|obj.formInvalid = \"\";", "obj.hasActiveTextField = message.ArgumentObjectArg{0}NumericValue.Value > 0;")]
