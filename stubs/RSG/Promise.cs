@@ -372,38 +372,23 @@ namespace RSG
 
         public IPromise Then(Action<T> onResolved)
         {
-            return Then(onResolved, null);
-        }
-
-        private IPromise Then(Action<T> onResolved, Action<Exception> onRejected)
-        {
             return Then(v =>
             {
                 onResolved(v);
                 return Promise.Resolved();
-            }, onRejected);
+            });
         }
 
         public IPromise Then(Func<T, IPromise> onResolved)
         {
-            return Then(onResolved, null);
-        }
-
-        private IPromise Then(Func<T, IPromise> onResolved, Action<Exception> onRejected)
-        {
             var result = new Promise();
-            return Chain<Promise, object>(result, _ => result.Resolve(), v => Of(onResolved(v)), onRejected);
+            return Chain<Promise, object>(result, _ => result.Resolve(), v => Of(onResolved(v)), null);
         }
 
         public IPromise<TConverted> Then<TConverted>(Func<T, IPromise<TConverted>> onResolved)
         {
-            return Then(onResolved, null);
-        }
-
-        private IPromise<TConverted> Then<TConverted>(Func<T, IPromise<TConverted>> onResolved, Action<Exception> onRejected)
-        {
             var result = new Promise<TConverted>();
-            return Chain<Promise<TConverted>, TConverted>(result, result.Resolve, v => Of(onResolved(v)), onRejected);
+            return Chain<Promise<TConverted>, TConverted>(result, result.Resolve, v => Of(onResolved(v)), null);
         }
 
         public IPromise<TConverted> Then<TConverted>(Func<T, TConverted> transform)
