@@ -2,7 +2,6 @@
 // physics contacts (sent to behaviours by Unity's message names, with their argument) and of
 // scene loads (every root object not kept by DontDestroyOnLoad is destroyed).
 using System;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -30,26 +29,15 @@ namespace UnityEngine
         {
             foreach (var behaviour in target.GetComponents<Behaviour>())
             {
-                MethodInfo method = null;
-                for (var t = behaviour.GetType(); t != null && method == null; t = t.BaseType)
-                {
-                    method = t.GetMethod(message,
-                        BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly,
-                        null, new[] { argumentType }, null);
-                }
+                var method = FindMessage(behaviour.GetType(), message, argumentType);
                 if (method == null)
                 {
                     // Unity also accepts the message declared without its argument.
                     SendMessage(behaviour, message);
-                    continue;
                 }
-                try
+                else
                 {
-                    method.Invoke(behaviour, new[] { argument });
-                }
-                catch (TargetInvocationException e)
-                {
-                    Debug.LogException(e.InnerException);
+                    Invoke(behaviour, method, new[] { argument });
                 }
             }
         }
