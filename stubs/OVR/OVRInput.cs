@@ -45,15 +45,7 @@ public static class OVRInput
 
     public static void SetAxis2D(Axis2D axis, Vector2 value) => axes[axis] = value;
 
-    private static Input.Press Press(Button button)
-    {
-        if (!buttons.TryGetValue(button, out var press))
-        {
-            press = new Input.Press();
-            buttons[button] = press;
-        }
-        return press;
-    }
+    private static Input.Press Press(Button button) => Input.Get(buttons, button);
 
     public static Controller GetConnectedControllers() => connected;
 

@@ -48,7 +48,7 @@ namespace UnityEngine
 
         public static void SetAxis(string axisName, float value) => axes[axisName] = value;
 
-        private static Press Get<TKey>(Dictionary<TKey, Press> presses, TKey key)
+        internal static Press Get<TKey>(Dictionary<TKey, Press> presses, TKey key)
         {
             if (!presses.TryGetValue(key, out var press))
             {
