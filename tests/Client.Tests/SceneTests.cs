@@ -14,10 +14,6 @@ public class SceneTests
         EngineLoop.Reset();
     }
 
-    private sealed class Runner : MonoBehaviour
-    {
-    }
-
     private sealed class Target : ICursorTarget
     {
         public override bool Equals(object obj) => true;

@@ -205,10 +205,6 @@ public class SchedulingTests
         listener.Stop();
     }
 
-    private class Runner : MonoBehaviour
-    {
-    }
-
     private enum Phase
     {
         Idle,
