@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 
 // Plays the host's part: builds a scene with the start component, runs frames of the stand-in
@@ -9,11 +8,6 @@ public static class Program
     {
         var start = new GameObject("ClientStart");
         start.AddComponent<ClientStart>();
-        // A scene object whose serialised fields the host restores, as Unity's serialiser does.
-        var example = new GameObject("ValueSerializationExample").AddComponent<ValueSerializationExample>();
-        typeof(ValueSerializationExample).GetField("_value", BindingFlags.NonPublic | BindingFlags.Instance)
-            .SetValue(example, true);
-        example.OnAfterDeserialize();
         for (int frame = 0; frame < 60; frame++)
         {
             EngineLoop.Step(1f / 60f);

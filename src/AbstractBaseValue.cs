@@ -147,7 +147,10 @@ public abstract class AbstractBaseValue<T>
     /// </summary>
     public void CheckIsSet( string message, params string[] formatArgs )
     {
-        if ( !IsSet ) throw new ContractException( string.Format( message, formatArgs ) );
+        if ( !IsSet )
+        {
+            throw new ContractException( string.Format( message, formatArgs ) );
+        }
     }
 
     /// <summary>

@@ -341,7 +341,10 @@ public class InitStatus : MutableValue<InitState>
 
     public void CheckInitialized(string message, params string[] formatArgs)
     {
-        if (!IsInitialized) throw new ContractException(string.Format(message, formatArgs));
+        if (!IsInitialized)
+        {
+            throw new ContractException(string.Format(message, formatArgs));
+        }
     }
 
     public static bool TryParseInitState(string value, out InitState state)

@@ -26,8 +26,6 @@ namespace UnityEngine
             set { SetParent(value, true); }
         }
 
-        public Transform root => parentTransform == null ? this : parentTransform.root;
-
         public int childCount => children.Count;
 
         public Vector3 position

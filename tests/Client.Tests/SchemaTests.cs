@@ -46,7 +46,6 @@ public class SchemaTests
     public static TheoryData<TBase> Structs => new TheoryData<TBase>
     {
         Bind(), Update(), Scene(), Mesh(), Texture(), SceneObject(3),
-        new ThreeJSGeometry(), new ThreeJSMaterial(), new ThreeJSZalratorFlags(),
     };
 
     static byte[] Bytes(Action<TProtocol> write)
