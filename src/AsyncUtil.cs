@@ -191,9 +191,18 @@ public static class AsyncUtil
     public static Coroutine Repeatedly<T>(this MonoBehaviour obj, IValue<T> yieldInstruction, Action action, bool waitFirst = false, Action<Exception> onError = null)
         where T : YieldInstruction
     {
-        // An exception from action ends the coroutine after onError runs, so later repetitions do
-        // not happen despite the remarks above.
-        return obj.StartCoroutineWithErrorHandling(Repeatedly(yieldInstruction, action, waitFirst), ex => onError?.Invoke(ex));
+        // An exception from action is reported to onError and the repetitions go on.
+        return obj.StartCoroutineWithErrorHandling(Repeatedly(yieldInstruction, () =>
+        {
+            try
+            {
+                action.Invoke();
+            }
+            catch (Exception ex)
+            {
+                onError?.Invoke(ex);
+            }
+        }, waitFirst), ex => onError?.Invoke(ex));
     }
 
     /// <summary>
@@ -294,9 +303,8 @@ public static class AsyncUtil
 
     private static IEnumerator RunNextFrame(Action action)
     {
-        // Waits until the end of the current frame, which may still be within this frame when
-        // called early in the frame.
-        yield return YieldInstructionCache.WaitForEndOfFrame;
+        // A null yield waits exactly one frame.
+        yield return null;
 
         action.Invoke();
     }

@@ -81,6 +81,7 @@ public class DelayedExecutionTask
     public void Cancel()
     {
         nextRunTime = float.MaxValue;
+        isExecutePending = false;
         if (isScheduled)
         {
             isScheduled = false;
@@ -138,8 +139,8 @@ public class DelayedExecutionTask
 
     private void ExecuteSafely()
     {
-        // A cancelled task that was queued earlier still runs, because only isExecutePending is
-        // checked. Task exceptions are logged so they cannot break the queue.
+        // A task cancelled after it was queued is skipped, as Cancel clears isExecutePending.
+        // Task exceptions are logged so they cannot break the queue.
         if (isExecutePending)
         {
             nextRunTime = float.MaxValue;

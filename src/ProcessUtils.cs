@@ -48,8 +48,9 @@ public static class ProcessUtils
                 process = Process.Start(startInfo);
 
                 // NB - these are register-before-begin operationsations
-                process.OutputDataReceived += (sender, ev) => stdout.Append(ev.Data);
-                process.ErrorDataReceived += (sender, ev) => stderr.Append(ev.Data);
+                // Each line is handed on without its break, which is put back, and the stream's end as null.
+                process.OutputDataReceived += (sender, ev) => stdout.Append(ev.Data == null ? null : ev.Data + "\n");
+                process.ErrorDataReceived += (sender, ev) => stderr.Append(ev.Data == null ? null : ev.Data + "\n");
                 // Handlers must be attached before BeginRead so that no early output is lost.
                 process.BeginErrorReadLine();
                 process.BeginOutputReadLine();

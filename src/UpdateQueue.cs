@@ -70,7 +70,6 @@ public class UpdateQueue : MonoBehaviour {
         public int Count => queue.Count;
         public QueueItem First => queue.First;
         public void Enqueue(QueueItem item, float priority) => queue.Enqueue(item, priority);
-        public QueueItem Dequeue() => queue.Dequeue();
         public bool Contains(QueueItem item) => queue.Contains(item);
         public void Remove(QueueItem item) => queue.Remove(item);
     }
@@ -426,7 +425,7 @@ public class UpdateQueue : MonoBehaviour {
 
         if (!profilerMode) {
             taskTimer.Stop();
-            var time = taskTimer.ElapsedMilliseconds;
+            var time = (float)taskTimer.Elapsed.TotalMilliseconds;
             frameTimeAccumulatorInMs += time;
             if (IsTraceLogging && time > maxTimePerTaskTimeInMs) {
                 Debug.LogWarningFormat("UpdateQueue: Task took {0}ms to complete! Task: Description: {1}", time,

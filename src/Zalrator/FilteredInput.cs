@@ -157,24 +157,23 @@ namespace Zalrator
 
         /// <summary>
         /// Marks the enclosed reads as coming from the given consumers until disposal. Dispose
-        /// clears those bits even if an outer scope set them too, so nested scopes sharing a flag
-        /// end the outer one early.
+        /// gives back the consumers set before this scope, so an outer scope sharing a flag goes on.
         /// </summary>
         public struct ConsumeInputAsDisposable : IDisposable
         {
-            private readonly InputConsumerTypes types;
+            private readonly InputConsumerTypes previous;
 
             public ConsumeInputAsDisposable(InputConsumerTypes types)
             {
-                this.types = types;
+                previous = CurrentConsumers;
                 // Flags are ORed together, so overlapping scopes add up. Disposing one scope
-                // removes every bit it named.
+                // restores the flags from before it.
                 CurrentConsumers |= types;
             }
 
             public void Dispose()
             {
-                CurrentConsumers &= ~types;
+                CurrentConsumers = previous;
             }
         }
 

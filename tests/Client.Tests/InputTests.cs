@@ -114,6 +114,10 @@ public class InputTests
         Assert.Equal(1f, FilteredInput.GetAxis("Vertical"));
         using (FilteredInput.ConsumeInputAs(Consumers.ZalratorMovement))
         {
+            using (FilteredInput.ConsumeInputAs(Consumers.ZalratorMovement))
+            {
+            }
+            // Slip: the inner scope's end cleared the outer scope's flag too.
             Assert.Equal(0f, FilteredInput.GetAxis("Vertical"));
             Assert.False(FilteredInput.GetMouseButton(0));
             Assert.False(FilteredInput.MayConsumeInput);

@@ -134,10 +134,10 @@ public class SchedulingTests
     [Fact]
     public void ProcessUtilsRunsARealCommand()
     {
-        var result = Await(ProcessUtils.Run(new ProcessStartInfo("sh", "-c \"echo hello; echo oops >&2; exit 3\"")));
+        var result = Await(ProcessUtils.Run(new ProcessStartInfo("sh", "-c \"printf 'one\\ntwo\\n'; echo oops >&2; exit 3\"")));
         Assert.Equal(3, result.ExitCode);
-        Assert.Equal("hello", result.StandardOutput);
-        Assert.Equal("oops", result.StandardError);
+        Assert.Equal("one\ntwo\n", result.StandardOutput);
+        Assert.Equal("oops\n", result.StandardError);
         Assert.ThrowsAny<Exception>(() => Await(ProcessUtils.Run(new ProcessStartInfo("/no/such/command"))));
     }
 
@@ -149,7 +149,7 @@ public class SchedulingTests
         {
             var result = Await(ProcessUtils.Run(new ProcessStartInfo("sh", "-c \"seq 1 200\"")));
             Assert.Equal(0, result.ExitCode);
-            Assert.EndsWith("199200", result.StandardOutput);
+            Assert.EndsWith("199\n200\n", result.StandardOutput);
         }
     }
 
@@ -253,6 +253,25 @@ public class SchedulingTests
         Assert.Equal(new[] { "a", "b" }, ran);
         EngineLoop.Step(0.1f);
         Assert.Equal(new[] { "a", "b", "c" }, ran);
+    }
+
+    // Slip: a task's time was counted in whole milliseconds, so tasks under 1 ms used no budget.
+    [Fact]
+    public void TasksUnderAMillisecondCountTowardsTheFrameBudget()
+    {
+        StartClient();
+        int ran = 0;
+        for (int i = 0; i < 20; i++)
+        {
+            UpdateQueue.Enqueue(() =>
+            {
+                var watch = Stopwatch.StartNew();
+                while (watch.Elapsed.TotalMilliseconds < 0.6) { }
+                ran++;
+            }, "busy");
+        }
+        EngineLoop.Step(0.1f);
+        Assert.InRange(ran, 1, 19);
     }
 
     [Fact]
@@ -375,6 +394,21 @@ public class SchedulingTests
         Assert.Equal(0, cancelled);
     }
 
+    // Slip: a task cancelled once handed to the queue, before the queue's LateUpdate, still ran.
+    [Fact]
+    public void DelayedExecutionTaskCancelledAfterHandOverDoesNotRun()
+    {
+        StartClient();
+        int runs = 0;
+        var task = new DelayedExecutionTask("t", 0.5f, () => runs++).Start();
+        // Handed over in the start's Update at 0.75 s; this coroutine runs between it and LateUpdate.
+        new GameObject("runner").AddComponent<Runner>().RunAfterSeconds(0.75f, task.Cancel);
+        EngineLoop.Run(4, 0.25f);
+        Assert.Equal(0, runs);
+        task.ExecuteAtOnce();
+        Assert.Equal(1, runs);
+    }
+
     [Fact]
     public void DelayedExecutionTaskResetDelayPostponesOrShortens()
     {
@@ -488,21 +522,22 @@ public class SchedulingTests
         var errors = new List<Exception>();
         runner.Repeatedly(() =>
         {
-            if (++repeats == 3)
+            if (++repeats == 2)
             {
                 throw new InvalidOperationException();
             }
         }, errors.Add);
-        bool nextFrame = false;
-        runner.RunNextFrame(() => nextFrame = true);
+        int nextFrame = 0;
+        runner.RunAfterSeconds(0.25f, () => runner.RunNextFrame(() => nextFrame = Time.frameCount));
         EngineLoop.Step(0.25f);
-        Assert.True(nextFrame);
+        Assert.Equal(0, nextFrame); // asked for in frame 1, it waits for frame 2
         Assert.Equal(PromiseState.Pending, later.CurState);
         EngineLoop.Run(3, 0.25f);
+        Assert.Equal(2, nextFrame);
         Assert.Equal(7, Await(later));
         Await(tweened);
         Assert.Equal(1f, value);
-        Assert.Equal(3, repeats);
+        Assert.Equal(5, repeats); // once at the start and once a frame; the second run's error goes on
         Assert.Single(errors);
 
         var stream = new MemoryStream(new byte[] { 1, 2, 3 });
