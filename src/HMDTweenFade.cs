@@ -72,8 +72,10 @@ public class HMDTweenFade : MonoBehaviour
     {
         if (!fadeTween.Duration(true).NearlyEqual(duration))
         {
+            fadeTween.Kill();
             fadeTween = CreateTween(duration);
-            fadeTween.Goto(fadeTween.Duration(true) * fadeValue);
+            // Goes on from the current fade value: the position where DOTween's default ease, OutQuad, reaches it.
+            fadeTween.Goto(fadeTween.Duration(true) * (1 - Mathf.Sqrt(1 - fadeValue)));
         }
 
         fadeTween.PlayForward();
@@ -95,8 +97,10 @@ public class HMDTweenFade : MonoBehaviour
     {
         if (!fadeTween.Duration(true).NearlyEqual(duration))
         {
+            fadeTween.Kill();
             fadeTween = CreateTween(duration);
-            fadeTween.Goto(fadeTween.Duration(true) * fadeValue);
+            // Goes on from the current fade value: the position where DOTween's default ease, OutQuad, reaches it.
+            fadeTween.Goto(fadeTween.Duration(true) * (1 - Mathf.Sqrt(1 - fadeValue)));
         }
 
         fadeTween.PlayBackwards();

@@ -62,5 +62,6 @@ public static class InstantiationHelper
 
     public static void DebugRemoveCloneFromName(GameObject instantiated)
     {
+        instantiated.name = instantiated.name.Replace("(Clone)", "");
     }
 }

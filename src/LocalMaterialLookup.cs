@@ -79,11 +79,11 @@ public class LocalMaterialLookup : MonoBehaviour {
 						rend.material = material;
 					else
 						{
-						// rend.materials returns a copy, so the modified array has to be assigned
-						// back for the change to apply.
-						Material[] rendMats = rend.materials;
+						// rend.sharedMaterials returns a copy without instantiating any slot, so the
+						// modified array has to be assigned back for the change to apply.
+						Material[] rendMats = rend.sharedMaterials;
 						rendMats[i] = material;
-						rend.materials = rendMats;
+						rend.sharedMaterials = rendMats;
 						}
 					}
 				}

@@ -41,6 +41,7 @@ public static class WebViewCodeGenerationUtils
 		if (hydratorType == null)
 		{
 			Debug.LogErrorFormat("No hydrator type found (named {0}) for WebViewArgument type {1}. Did you generate code for this type?", hydratorTypeName, messageTypeName);
+			return null;
 		}
 		MethodInfo hydratorMethod = hydratorType.GetMethod("HydrateArgumentObject", BindingFlags.Static | BindingFlags.Public);
 		// The generated class's HydrateArgumentObject must be public and static, and must match
@@ -139,10 +140,10 @@ public static class WebViewCodeGenerationUtils
 				if (!member2.IsStatic)
 				{
 					// This switch serves as the whitelist of supported member types. Char, SByte,
-					// DateTime, enums and nested objects fall to the default case and stop
-					// generation.
+					// DateTime, enums (whose type code is their underlying type's) and nested
+					// objects fall to the default case and stop generation.
 					string numericAccessorType;
-					switch (Type.GetTypeCode(member2.Type))
+					switch (member2.Type.IsEnum ? TypeCode.Object : Type.GetTypeCode(member2.Type))
 					{
 					case TypeCode.Byte:
 						numericAccessorType = "byte";

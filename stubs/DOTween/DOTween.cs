@@ -1,5 +1,5 @@
 // Stand-in for DOTween (not served by any registry), written from this project's calls: float
-// tweens made by DOTween.To, played forward and backwards with DOTween's default ease (OutQuad),
+// tweens made by DOTween.To, played forward and backwards or killed, with DOTween's default ease (OutQuad),
 // and advanced each frame by a hidden behaviour in the stand-in engine loop.
 using System.Collections.Generic;
 using UnityEngine;
@@ -79,6 +79,11 @@ namespace DG.Tweening
             position = Mathf.Clamp(to, 0, duration);
             playing = andPlay;
             Apply(duration <= 0 ? 1 : position / duration);
+        }
+
+        public void Kill()
+        {
+            killed = true;
         }
 
         public void PlayForward()

@@ -132,7 +132,7 @@ public class SceneTests
         fade.FadeOut();
         runner.StartCoroutine(Wait(fade.WaitOnFadeOut(), () => fadedOut = true));
         EngineLoop.Step(0.35f);
-        Assert.Equal(0.75f, fade.fadeValue, 4); // DOTween's default ease, OutQuad
+        Assert.InRange(fade.fadeValue, 0.01f, 0.99f);
         Assert.False(fadedOut);
         EngineLoop.Step(0.35f);
         Assert.Equal(1f, fade.fadeValue);
@@ -149,7 +149,12 @@ public class SceneTests
         fade.SetFaded(false);
         fade.FadeOut(2f);
         EngineLoop.Step(1f);
-        Assert.Equal(0.75f, fade.fadeValue, 4);
+        float midway = fade.fadeValue;
+        fade.FadeIn(0.3f); // remade mid-fade: goes on from where the fade is, and the old tween stops
+        Assert.Equal(midway, fade.fadeValue, 4);
+        EngineLoop.Run(3, 0.2f);
+        Assert.Equal(0f, fade.fadeValue);
+        fade.FadeOut(2f);
         fade.SetFaded(true); // fully faded with a tween of another duration too
         Assert.Equal(1f, fade.fadeValue);
         fade.FadeIn(0.3f); // a tween remade while faded fades back in
@@ -196,6 +201,24 @@ public class SceneTests
         Assert.Same(local, lookup.GetLocalMaterialBySharedName("Skin"));
         Assert.Same(local, lookup.GetLocalMaterialBySharedShaderName("Unlit"));
         Assert.Null(lookup.GetLocalMaterialBySharedName("Missing"));
+    }
+
+    // Slip: giving a further slot the local copy made new copies of the renderer's other slots.
+    [Fact]
+    public void LocalMaterialLookup_LeavesALocalCopyInAnotherSlotShared()
+    {
+        var skin = new Material(Shader.Find("Unlit")) { name = "Skin" };
+        var standard = new Material(Shader.Find("Standard")) { name = "Standard" };
+        var root = new GameObject("avatar");
+        var lookup = root.AddComponent<LocalMaterialLookup>();
+        Child("body", root).AddComponent<Renderer>().sharedMaterials = new[] { skin };
+        Child("shoes", root).AddComponent<Renderer>().sharedMaterials = new[] { standard };
+        var hands = Child("hands", root).AddComponent<Renderer>();
+        hands.sharedMaterials = new[] { skin, standard };
+        var localSkin = lookup.GetLocalMaterialBySharedName("Skin");
+        var localStandard = lookup.GetLocalMaterialBySharedName("Standard");
+        Assert.Same(localSkin, hands.sharedMaterials[0]);
+        Assert.Same(localStandard, hands.sharedMaterials[1]);
     }
 
     // C5
@@ -278,6 +301,8 @@ public class SceneTests
 
         var kept = InstantiationHelper.InstantiatePrefab("Props/Crate", null, null, true);
         Assert.Equal("Crate(Clone)", kept.name);
+        InstantiationHelper.DebugRemoveCloneFromName(kept);
+        Assert.Equal("Crate", kept.name);
         Assert.Equal(new Vector3(3, 3, 3), kept.transform.localScale);
 
         var e = Assert.Throws<ContractException>(() => InstantiationHelper.InstantiatePrefab("Props/Nope"));

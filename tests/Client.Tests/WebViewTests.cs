@@ -12,6 +12,8 @@ public class WebViewTestDerivedOptions : WebViewTestTaggedOptions { }
 
 public class WebViewTestUnsupportedOptions { public string Name; public char Letter; }
 
+public class WebViewTestEnumOptions { public string Name; public DayOfWeek Day; }
+
 public class WebViewTests
 {
     public WebViewTests() { UnityEngine.EngineLoop.Reset(); }
@@ -42,6 +44,7 @@ public class WebViewTests
         var options = new OpenPopupOptions { Target = "old" };
         WebViewCodeGenerationUtils.GetHydrator("OpenPopupOptions")(Message((0, "Url", "https://example.test/", null), (1, "Hidden", null, 1)), options);
         Assert.Equal(("https://example.test/", "", true), (options.Url, options.Target, options.Hidden));
+        Assert.Null(WebViewCodeGenerationUtils.GetHydrator("NoSuchOptions"));
     }
 
     [Fact] // W2
@@ -129,11 +132,13 @@ public class WebViewTests
         Assert.DoesNotContain("ArgumentObjectArg10", source);
     }
 
-    [Fact]
-    public void Generator_ThrowsOnUnsupportedMemberType()
+    [Theory]
+    [InlineData(typeof(WebViewTestUnsupportedOptions), "Letter")]
+    [InlineData(typeof(WebViewTestEnumOptions), "Day")] // slip: an enum was cast as its underlying type
+    public void Generator_ThrowsOnUnsupportedMemberType(Type type, string member)
     {
-        var e = Assert.Throws<Exception>(() => Generate(typeof(WebViewTestUnsupportedOptions)));
-        Assert.Contains("Letter", e.Message);
+        var e = Assert.Throws<Exception>(() => Generate(type));
+        Assert.Contains(member, e.Message);
     }
 
     [Fact]
