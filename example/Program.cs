@@ -8,6 +8,10 @@ public static class Program
     {
         var start = new GameObject("ClientStart");
         start.AddComponent<ClientStart>();
+        // The camera rig, as the scene holds it; SteamVR sets a controller's index and isValid when it connects.
+        var rig = new GameObject("CameraRig").AddComponent<Zalrator.SteamVRControllers>();
+        rig.rightController = new GameObject("Controller (right)").AddComponent<SteamVR_TrackedObject>();
+        rig.leftController = new GameObject("Controller (left)").AddComponent<SteamVR_TrackedObject>();
         for (int frame = 0; frame < 60; frame++)
         {
             EngineLoop.Step(1f / 60f);

@@ -1,7 +1,7 @@
 // Stand-in for the SteamVR plugin, written from this project's calls: tracked objects and the
 // controller devices read through SteamVR_Controller.Input(index). No headset is read: a device
 // answers a neutral state (touchpad at 0, nothing pressed) unless the host or a test sets one with
-// SetAxis / SetHairTrigger. Presses are read by the next frame, as Input's are.
+// SetAxis / SetHairTrigger / SetPress. Presses are read by the next frame, as Input's are.
 using System.Collections.Generic;
 using UnityEngine;
 using Valve.VR;
@@ -33,19 +33,22 @@ public static class SteamVR_Controller
     {
         private readonly Dictionary<EVRButtonId, Vector2> axes = new Dictionary<EVRButtonId, Vector2>();
         private readonly Input.Press hairTrigger = new Input.Press();
+        private readonly Dictionary<ulong, Input.Press> presses = new Dictionary<ulong, Input.Press>();
 
         public void SetAxis(EVRButtonId axis, Vector2 value) => axes[axis] = value;
 
         public void SetHairTrigger(bool pressed) => hairTrigger.Set(pressed);
 
+        public void SetPress(ulong buttonMask, bool pressed) => UnityEngine.Input.Get(presses, buttonMask).Set(pressed);
+
         public Vector2 GetAxis(EVRButtonId buttonId = EVRButtonId.k_EButton_Axis0) =>
             axes.TryGetValue(buttonId, out var value) ? value : Vector2.zero;
 
-        public bool GetPress(ulong buttonMask) => false;
+        public bool GetPress(ulong buttonMask) => UnityEngine.Input.Get(presses, buttonMask).Held;
 
-        public bool GetPressDown(ulong buttonMask) => false;
+        public bool GetPressDown(ulong buttonMask) => UnityEngine.Input.Get(presses, buttonMask).Down;
 
-        public bool GetPressUp(ulong buttonMask) => false;
+        public bool GetPressUp(ulong buttonMask) => UnityEngine.Input.Get(presses, buttonMask).Up;
 
         public bool GetHairTrigger() => hairTrigger.Held;
 

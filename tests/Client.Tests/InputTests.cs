@@ -5,12 +5,6 @@ using Consumers = Zalrator.FilteredInput.InputConsumerTypes;
 
 public class InputTests
 {
-    private sealed class Controllers : SteamVRInput.SteamVRControllerAccessor
-    {
-        public SteamVR_TrackedObject RightController { get; set; }
-        public SteamVR_TrackedObject LeftController { get; set; }
-    }
-
     public InputTests()
     {
         EngineLoop.Reset();
@@ -22,6 +16,16 @@ public class InputTests
         FilteredInput.BlockedButtons.Clear();
         FilteredInput.AllowInputToConsumers(Consumers.All);
         new GameObject("start").AddComponent<ClientStart>();
+    }
+
+    /// <summary>The scene's camera rig, its right controller connected by the host at that index.</summary>
+    private static SteamVR_Controller.Device ConnectRightController(int index)
+    {
+        var rig = new GameObject("rig").AddComponent<SteamVRControllers>();
+        rig.rightController = new GameObject("right").AddComponent<SteamVR_TrackedObject>();
+        rig.rightController.index = index;
+        rig.rightController.isValid = true;
+        return SteamVR_Controller.Input(index);
     }
 
     // Job I1: device state set on the stand-in reaches FilteredInput through every layer.
@@ -47,11 +51,7 @@ public class InputTests
         OVRInput.SetConnectedControllers(OVRInput.Controller.Touch | OVRInput.Controller.LTrackedRemote);
         OVRInput.SetButton(OVRInput.Button.Two, true);
         OVRInput.SetAxis2D(OVRInput.Axis2D.SecondaryThumbstick, new Vector2(0, 1));
-        var right = new GameObject("right").AddComponent<SteamVR_TrackedObject>();
-        right.index = 3;
-        right.isValid = true;
-        SteamVRInput.ControllerAccessor = new Controllers { RightController = right };
-        SteamVR_Controller.Input(3).SetHairTrigger(true);
+        ConnectRightController(3).SetHairTrigger(true);
         EngineLoop.Step(0.1f);
 
         Assert.True(FilteredInput.GetButton("Button B"));
@@ -60,6 +60,23 @@ public class InputTests
         Assert.True(FilteredInput.GetMouseButton(0));
         Assert.Equal(0.1f, FilteredInput.GetAxis("Mouse ScrollWheel"), 4);
         OVRInput.SetButton(OVRInput.Button.Two, false);
+    }
+
+    [Fact]
+    public void SteamVRApplicationMenuIsMouseButtonOneOnItsFrames()
+    {
+        var device = ConnectRightController(5);
+        device.SetPress(SteamVR_Controller.ButtonMask.ApplicationMenu, true);
+        EngineLoop.Step(0.1f);
+        Assert.True(FilteredInput.GetMouseButtonDown(1));
+        Assert.True(FilteredInput.GetMouseButton(1));
+        EngineLoop.Step(0.1f);
+        Assert.False(FilteredInput.GetMouseButtonDown(1));
+        Assert.True(FilteredInput.GetMouseButton(1));
+        device.SetPress(SteamVR_Controller.ButtonMask.ApplicationMenu, false);
+        EngineLoop.Step(0.1f);
+        Assert.True(FilteredInput.GetMouseButtonUp(1));
+        Assert.False(FilteredInput.GetMouseButton(1));
     }
 
     [Theory]
@@ -84,11 +101,7 @@ public class InputTests
     [Fact]
     public void TouchpadMovementPastThresholdScrollsOnSecondDeltaOneWay()
     {
-        var right = new GameObject("right").AddComponent<SteamVR_TrackedObject>();
-        right.index = 4;
-        right.isValid = true;
-        SteamVRInput.ControllerAccessor = new Controllers { RightController = right };
-        var pad = SteamVR_Controller.Input(4);
+        var pad = ConnectRightController(4);
         var scrolls = new float[6];
         var ys = new[] { 0f, 0.5f, 0.6f, 0.55f, 0.5f, 0.49f };
         for (int i = 0; i < ys.Length; i++)

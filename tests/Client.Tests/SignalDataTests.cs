@@ -28,6 +28,13 @@ public class SignalDataTests
         Assert.Equal("audio", ice.candidate.sdpMid);
     }
 
+    [Fact]
+    public void AndroidInitializeMarksItInitialized()
+    {
+        Microsoft.MixedReality.WebRTC.Unity.Android.Initialize();
+        Assert.True(Microsoft.MixedReality.WebRTC.Unity.Android.IsInitialized);
+    }
+
     [Theory]
     [InlineData("answer", SdpMessageType.Answer)]
     [InlineData("Offer", default(SdpMessageType))]

@@ -14,6 +14,7 @@ namespace Microsoft.MixedReality.WebRTC.Unity
 
         public static void Initialize()
         {
+            IsInitialized = true;
         }
     }
 }
