@@ -30,6 +30,21 @@ public class HMDTweenFade : MonoBehaviour
         return DOTween.To(() => 0.0f, (float val) => fadeValue = val, 1.0f, duration).SetAutoKill(false);
     }
 
+    /// <summary>
+    /// Replaces the tween by one of the given duration, if it has another, which goes on from the
+    /// current fade value.
+    /// </summary>
+    private void UseTweenOfDuration(float duration)
+    {
+        if (!fadeTween.Duration(true).NearlyEqual(duration))
+        {
+            fadeTween.Kill();
+            fadeTween = CreateTween(duration);
+            // The position where DOTween's default ease, OutQuad, reaches the current fade value.
+            fadeTween.Goto(fadeTween.Duration(true) * (1 - Mathf.Sqrt(1 - fadeValue)));
+        }
+    }
+
     private void OnDestroy()
     {
         if (fadeMaterial != null) Destroy(fadeMaterial);
@@ -70,14 +85,7 @@ public class HMDTweenFade : MonoBehaviour
 
     public void FadeOut(float duration)
     {
-        if (!fadeTween.Duration(true).NearlyEqual(duration))
-        {
-            fadeTween.Kill();
-            fadeTween = CreateTween(duration);
-            // Goes on from the current fade value: the position where DOTween's default ease, OutQuad, reaches it.
-            fadeTween.Goto(fadeTween.Duration(true) * (1 - Mathf.Sqrt(1 - fadeValue)));
-        }
-
+        UseTweenOfDuration(duration);
         fadeTween.PlayForward();
     }
 
@@ -95,14 +103,7 @@ public class HMDTweenFade : MonoBehaviour
 
     public void FadeIn(float duration)
     {
-        if (!fadeTween.Duration(true).NearlyEqual(duration))
-        {
-            fadeTween.Kill();
-            fadeTween = CreateTween(duration);
-            // Goes on from the current fade value: the position where DOTween's default ease, OutQuad, reaches it.
-            fadeTween.Goto(fadeTween.Duration(true) * (1 - Mathf.Sqrt(1 - fadeValue)));
-        }
-
+        UseTweenOfDuration(duration);
         fadeTween.PlayBackwards();
     }
 
