@@ -67,9 +67,20 @@ public class LocalMaterialLookup : MonoBehaviour {
 
 				if( material == null ) // first identification; make local instance of this material
 					{
-					// Reading rend.materials instantiates every material on that renderer, not
-					// only slot i.
-					material = ( i == 0 ) ? rend.material : rend.materials[i];
+					// rend.material copies slot 0 alone; a later slot is copied by hand (unless it
+					// already holds this object's renamed copy) and put back through sharedMaterials,
+					// so the renderer's other slots stay shared.
+					if( i == 0 )
+						material = rend.material;
+					else if( mats[i].name.EndsWith( suffix ) )
+						material = mats[i];
+					else
+						{
+						material = new Material( mats[i] ) { name = mats[i].name + " (Instance)" };
+						Material[] rendMats = rend.sharedMaterials;
+						rendMats[i] = material;
+						rend.sharedMaterials = rendMats;
+						}
 					materials[materialNameToGet] = material;
 					material.name = material.name.Replace(" (Instance)", suffix );
 					}

@@ -203,22 +203,23 @@ public class SceneTests
         Assert.Null(lookup.GetLocalMaterialBySharedName("Missing"));
     }
 
-    // Slip: giving a further slot the local copy made new copies of the renderer's other slots.
+    // Slips: giving a further slot, or copying a first match in a later slot, made copies of the
+    // renderer's other slots.
     [Fact]
-    public void LocalMaterialLookup_LeavesALocalCopyInAnotherSlotShared()
+    public void LocalMaterialLookup_CopiesOnlyTheMatchingSlots()
     {
         var skin = new Material(Shader.Find("Unlit")) { name = "Skin" };
-        var standard = new Material(Shader.Find("Standard")) { name = "Standard" };
+        var metal = new Material(Shader.Find("Standard")) { name = "Metal" };
         var root = new GameObject("avatar");
         var lookup = root.AddComponent<LocalMaterialLookup>();
-        Child("body", root).AddComponent<Renderer>().sharedMaterials = new[] { skin };
-        Child("shoes", root).AddComponent<Renderer>().sharedMaterials = new[] { standard };
+        var body = Child("body", root).AddComponent<Renderer>();
+        body.sharedMaterials = new[] { metal, skin };
         var hands = Child("hands", root).AddComponent<Renderer>();
-        hands.sharedMaterials = new[] { skin, standard };
+        hands.sharedMaterials = new[] { skin, metal };
         var localSkin = lookup.GetLocalMaterialBySharedName("Skin");
-        var localStandard = lookup.GetLocalMaterialBySharedName("Standard");
-        Assert.Same(localSkin, hands.sharedMaterials[0]);
-        Assert.Same(localStandard, hands.sharedMaterials[1]);
+        var localMetal = lookup.GetLocalMaterialBySharedName("Metal");
+        Assert.Equal(new[] { localMetal, localSkin }, body.sharedMaterials);
+        Assert.Equal(new[] { localSkin, localMetal }, hands.sharedMaterials);
     }
 
     // C5
