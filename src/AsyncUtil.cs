@@ -214,9 +214,15 @@ public static class AsyncUtil
         Coroutine coroutine = null;
 
         // Repeatedly starts or stops the given action depending on the value of the enabled parameter.
-        isEnabled.NowAndWhenChanged((_, enabled) =>
+        ValueChanged<bool> listener = null;
+        isEnabled.NowAndWhenChanged(listener = (_, enabled) =>
         {
-            if (enabled)
+            // Once obj is destroyed, the next change unsubscribes, as obj can run no coroutine.
+            if (!obj)
+            {
+                isEnabled.WhenChanged -= listener;
+            }
+            else if (enabled)
             {
                 coroutine = obj.Repeatedly(seconds, action, waitFirst, onError);
             }
@@ -453,8 +459,18 @@ public static class AsyncUtil
         else
         {
             // Current still holds the last value the producer yielded. If it yielded nothing, or
-            // yielded null, that value is cast to T.
-            result.Resolve((T)enumerator.Current);
+            // yielded null, that value is cast to T; a value that is no T rejects the promise.
+            T value;
+            try
+            {
+                value = (T)enumerator.Current;
+            }
+            catch (Exception ex)
+            {
+                result.Reject(ex);
+                yield break;
+            }
+            result.Resolve(value);
         }
     }
 

@@ -11,7 +11,7 @@ public class CommandLine
 
     private static Dictionary<string, string> InitCache()
     {
-        var cache = new Dictionary<string, string>();
+        var cache = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         // On Android no arguments are read, so every flag lookup misses.
         if (PlatformExtensions.IsAndroid(Application.platform))
         {
@@ -20,11 +20,10 @@ public class CommandLine
         string previousArg = string.Empty;
         foreach (var arg in Environment.GetCommandLineArgs())
         {
-            // A flag can appear only once. A repeated flag makes Add throw, because it compares
-            // exact case in this temporary dictionary.
+            // A repeated flag, in any case, keeps the value given last.
             if (arg.StartsWith("-"))
             {
-                cache.Add(arg, "");
+                cache[arg] = "";
             }
             else
             {

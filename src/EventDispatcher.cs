@@ -23,6 +23,8 @@ public class EventDispatcher<TKey, TEventArgs>
 			return;
 		}
 
+		// A copy, so a handler that unsubscribes while the event fires skips no other handler.
+		subscription = new List<Subscription>(subscription);
 		for (int i = 0; i < subscription.Count; ++i)
 		{
 			try

@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Security;
 using RSG;
 using UnityEngine;
 
@@ -7,10 +8,9 @@ public static class HttpUtil
 {
     static HttpUtil()
     {
-        // Certificate validation callback.
-        // This currently ALWAYS ACCEPTS EVERYTHING because the FTUE API servers use a certificate
-        // issued by the Go Daddy CA, whose root CA is not installed by default.
-		ServicePointManager.ServerCertificateValidationCallback += (o, certificate, chain, errors) => true;
+        // Certificate validation callback: a certificate is accepted only when it validates
+        // against the installed root CAs.
+		ServicePointManager.ServerCertificateValidationCallback += (o, certificate, chain, errors) => errors == SslPolicyErrors.None;
     }
 
     public static RSG.IPromise<HttpWebResponse> ExecuteAsync(HttpWebRequest request)

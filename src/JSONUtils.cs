@@ -426,15 +426,20 @@ public static class JSONUtils
             case '\r':
                 return "\\r";
 
-            // Form feed and vertical tab are not escaped and pass through unchanged.
             case '\f':
-                break;
+                return "\\f";
             case '\v':
-                break;
+                return "\\u000b";
             default:
                 if (c == '\\')
                 {
                     return @"\\";
+                }
+
+                // Other control characters take the \u form.
+                if (c < ' ')
+                {
+                    return "\\u" + ((int)c).ToString("x4");
                 }
 
                 break;

@@ -74,9 +74,10 @@ public class LimitedFrequencyOperation
         }
         else
         {
-            // maxDelay, when given, replaces MinPeriod as the spacing from the last run. For
-            // example, a last run at 10 with MinPeriod 2, triggered at 11, is scheduled for 12.
-            var minExecutionTime = ExecutionTime + (maxDelay ?? MinPeriod);
+            // The run waits for MinPeriod after the last run, but for no more than maxDelay when
+            // given. For example, a last run at 10 with MinPeriod 2, triggered at 11, is scheduled
+            // for 12, or for 11.5 with a maxDelay of 0.5.
+            var minExecutionTime = maxDelay.HasValue ? Mathf.Min(ExecutionTime + MinPeriod, now + maxDelay.Value) : ExecutionTime + MinPeriod;
             if (now >= minExecutionTime)
             {
                 ExecutionTime = now;

@@ -85,9 +85,8 @@ public static class ThreadUtils {
     }
 
     static ThreadUtils() {
-        // This reads the available worker threads, not the maximum, so the cap is set whenever
-        // that number differs from 6.
-        ThreadPool.GetAvailableThreads(out var maxThreads, out var completionPortThreads);
+        // The worker thread maximum is capped at MaxNumberThreads; the I/O thread maximum is kept.
+        ThreadPool.GetMaxThreads(out var maxThreads, out var completionPortThreads);
         if (maxThreads != MaxNumberThreads) {
            ThreadPool.SetMaxThreads(MaxNumberThreads, completionPortThreads);
             Debug.LogFormat("Thread pool settings: {0}->{1} threads", maxThreads, MaxNumberThreads);

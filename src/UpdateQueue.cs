@@ -446,7 +446,9 @@ public class UpdateQueue : MonoBehaviour {
         if (queueItem.IsLooping) {
             // Looping items go back to pending, not straight into the heap, so they are picked up
             // next frame instead of running again in this loop.
-            pendingQueue.Add(queueItem);
+            lock (pendingQueue) {
+                pendingQueue.Add(queueItem);
+            }
         }
 
         return shouldSkipFrame;

@@ -77,8 +77,8 @@ public static class UpdateQueueUtil
     }
 
     /// <summary>
-    /// The outer promise settles only when the promise returned by the task settles. If the source
-    /// promise rejects, the returned promise stays pending.
+    /// The outer promise settles only when the promise returned by the task settles. It rejects
+    /// when the source promise rejects or the task throws.
     /// </summary>
     public static IPromise<U> ThenEnqueueAndAwait<T, U>(this IPromise<T> promise, string taskDescription, Func<T, IPromise<U>> task)
     {
@@ -86,7 +86,8 @@ public static class UpdateQueueUtil
         {
             // The task is called inside the queued action, so both the call and the Then chain on
             // its result start on the update loop.
-            promise.Then(inParam => UpdateQueue.Enqueue(() => { task(inParam).Then(result => resolve(result)).Catch(ex => reject(ex)); }, taskDescription));
+            promise.Then(inParam => UpdateQueue.Enqueue(TaskWithReject(() => { task(inParam).Then(result => resolve(result)).Catch(ex => reject(ex)); }, reject), taskDescription))
+                .Catch(ex => reject(ex));
         });
     }
 
@@ -94,7 +95,8 @@ public static class UpdateQueueUtil
     {
         return new Promise((resolve, reject) =>
         {
-            promise.Then(inParam => UpdateQueue.Enqueue(() => { task(inParam).Then(() => resolve()).Catch(ex => reject(ex)); }, taskDescription));
+            promise.Then(inParam => UpdateQueue.Enqueue(TaskWithReject(() => { task(inParam).Then(() => resolve()).Catch(ex => reject(ex)); }, reject), taskDescription))
+                .Catch(ex => reject(ex));
         });
     }
 

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -75,6 +78,14 @@ public class SchedulingTests
         dispatcher.Fire("tick", 2);
         dispatcher.Fire("other", 3);
         Assert.Equal(new[] { "b1", "b2" }, seen);
+
+        // A handler that unsubscribes its subscriber while the event fires skips no other handler.
+        var c = new object();
+        dispatcher.Subscribe(c, "tick", n => dispatcher.Unsubscribe(c));
+        dispatcher.Subscribe(a, "tick", n => seen.Add("a" + n));
+        dispatcher.Unsubscribe(b);
+        dispatcher.Fire("tick", 4);
+        Assert.Equal(new[] { "b1", "b2", "a4" }, seen);
     }
 
     // S8
@@ -202,6 +213,40 @@ public class SchedulingTests
 
         var error = Assert.Throws<WebException>(() => Await(HttpUtil.ExecuteAsync((HttpWebRequest)WebRequest.Create(prefix + "missing"))));
         Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)error.Response).StatusCode);
+        listener.Stop();
+    }
+
+    // Find: every server certificate was accepted. A self-signed one on the loopback address is refused.
+    [Fact]
+    public void HttpUtilRefusesAnUntrustedCertificate()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        using var key = RSA.Create(2048);
+        using var certificate = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+            .CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+        var server = new Thread(() =>
+        {
+            try
+            {
+                using var client = listener.AcceptTcpClient();
+                using var ssl = new SslStream(client.GetStream());
+                ssl.AuthenticateAsServer(certificate);
+                var reader = new StreamReader(ssl);
+                while (!string.IsNullOrEmpty(reader.ReadLine()))
+                {
+                }
+                var bytes = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                ssl.Write(bytes, 0, bytes.Length);
+            }
+            catch (Exception)
+            {
+            }
+        }) { IsBackground = true };
+        server.Start();
+
+        Assert.Throws<WebException>(() => Await(HttpUtil.ExecuteAsync((HttpWebRequest)WebRequest.Create("https://localhost:" + port + "/"))));
         listener.Stop();
     }
 
@@ -363,6 +408,21 @@ public class SchedulingTests
         Assert.Equal(8, Await(doubled));
     }
 
+    // Finds: the promise-returning ThenEnqueueAndAwait forms stayed pending when the source rejected or the task threw.
+    [Fact]
+    public void ThenEnqueueAndAwaitRejectsWhenTheSourceOrTheTaskFails()
+    {
+        StartClient();
+        var sourceFailed = Promise<int>.Rejected(new TimeoutException()).ThenEnqueueAndAwait("source", (int n) => Promise<int>.Resolved(n));
+        Func<int, IPromise> throwing = n => throw new IOException();
+        var taskThrew = Promise<int>.Resolved(1).ThenEnqueueAndAwait("throws", throwing);
+        var chained = Promise<int>.Resolved(2).ThenEnqueueAndAwait("chained", (int n) => Promise<int>.Resolved(n * 3));
+        EngineLoop.Step(0.1f);
+        Assert.Throws<TimeoutException>(() => Await(sourceFailed));
+        Assert.Throws<IOException>(() => Await(taskThrew));
+        Assert.Equal(6, Await(chained));
+    }
+
     // Slip: ThenEnqueue<T>(promise, Action<T>, onRejected) never handed the source's rejection on.
     [Fact]
     public void TypedThenEnqueueHandsTheSourceRejectionToOnRejected()
@@ -505,6 +565,8 @@ public class SchedulingTests
         EngineLoop.Run(4, 0.25f);
         Assert.Equal(3.5f, operation.Trigger()); // exactly MinPeriod after the last run
         Assert.Equal(5, runs.Count);
+        EngineLoop.Step(0.25f);
+        Assert.Equal(4.5f, operation.Trigger(5f)); // maxDelay caps the wait, it doesn't stretch it
         runner.enabled = false;
         Assert.Equal(float.MaxValue, operation.Trigger());
     }
@@ -543,6 +605,26 @@ public class SchedulingTests
         var stream = new MemoryStream(new byte[] { 1, 2, 3 });
         var buffer = new byte[8];
         Assert.Equal(3, Await(AsyncUtil.Promisify((cb, st) => stream.BeginRead(buffer, 0, 8, cb, st), stream.EndRead)));
+    }
+
+    // Find: a destroyed behaviour stayed subscribed to the value and was asked to start coroutines.
+    [Fact]
+    public void RepeatedlyWhileRunsWhileEnabledAndLetsGoOfADestroyedBehaviour()
+    {
+        var runner = new GameObject("runner").AddComponent<Runner>();
+        var enabled = new MutableValue<bool>(true);
+        int runs = 0;
+        runner.RepeatedlyWhile(enabled, 0.25f, () => runs++);
+        EngineLoop.Run(2, 0.25f);
+        enabled.Value = false;
+        EngineLoop.Run(2, 0.25f);
+        Assert.Equal(3, runs);
+        UnityEngine.Object.Destroy(runner.gameObject);
+        EngineLoop.Step(0.25f);
+        enabled.Value = true;
+        EngineLoop.Run(2, 0.25f);
+        Assert.Equal(3, runs);
+        Assert.False(enabled.HasListeners);
     }
 
     [Fact]

@@ -171,7 +171,7 @@ public class UtilitiesTests
     [Fact]
     public void EscapeForJsonEscapesQuotesBackslashesAndControls()
     {
-        Assert.Equal("a\\\"b\\\\c\\n\\t\f", JSONUtils.EscapeForJson("a\"b\\c\n\t\f"));
+        Assert.Equal("a\\\"b\\\\c\\n\\t\\f", JSONUtils.EscapeForJson("a\"b\\c\n\t\f"));
         Assert.Null(JSONUtils.EscapeForJson(null));
         Assert.Equal("{\"x\":1.5000,\"y\":0.0000,\"z\":-2.0000}", new Vector3(1.5f, 0, -2).ToJsonString());
     }
