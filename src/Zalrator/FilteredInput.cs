@@ -473,13 +473,17 @@ namespace Zalrator
 
         private static List<SimulatedEvent> pendingSimulatedEvents = new List<SimulatedEvent>();
 
+        // Guards the pending list and the swap. The list fields are swapped, so they can't be
+        // locked themselves: an adder would hold one list while the swap holds the other.
+        private static readonly object pendingSimulatedEventsLock = new object();
+
         /// <summary>
         /// Can be called from any thread. The event takes effect one frame after the coroutine next
         /// picks it up.
         /// </summary>
         private static void AddSimulatedEvent(SimulatedEvent evt)
         {
-            lock (pendingSimulatedEvents)
+            lock (pendingSimulatedEventsLock)
             {
                 pendingSimulatedEvents.Add(evt);
 
@@ -502,7 +506,7 @@ namespace Zalrator
 
                 if (hasPendingSimulatedEvents != 0)
                 {
-                    lock (pendingSimulatedEvents)
+                    lock (pendingSimulatedEventsLock)
                     {
                         if (pendingSimulatedEvents.Count > 0)
                         {
@@ -523,9 +527,8 @@ namespace Zalrator
                     yield return YieldInstructionCache.WaitForEndOfFrame;
 
                     // Both lists are touched under the pending lock here, because
-                    // AddSimulatedEvent only ever locks the pending list and must not see a
-                    // half-finished swap.
-                    lock (pendingSimulatedEvents)
+                    // AddSimulatedEvent takes the same lock and must not see a half-finished swap.
+                    lock (pendingSimulatedEventsLock)
                     {
                         // Swap the lists instead of copying, so pending and live stay two distinct
                         // instances; the old live list is reused as the new empty pending list.
