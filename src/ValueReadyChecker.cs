@@ -83,19 +83,16 @@ public class ValueReadyChecker
         {
             get
             {
-                // When null references count as pending, this value never reports an error.
-                if (isPendingOnNullRef) { return false; }
-
                 try
                 {
                     getter();
                     return false;
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
-                    // Any exception counts as an error here, while ValueFromPredicate counts only
-                    // NullReferenceException.
-                    return true;
+                    // Any exception counts as an error, except a NullReferenceException when null
+                    // references count as pending.
+                    return !(isPendingOnNullRef && e is NullReferenceException);
                 }
             }
         }
@@ -140,16 +137,14 @@ public class ValueReadyChecker
         {
             get
             {
-                if (isPendingOnNullRef) { return false; }
-
                 try
                 {
                     predicate();
                     return false;
                 }
-                catch (NullReferenceException)
+                catch (Exception e)
                 {
-                    return true;
+                    return !(isPendingOnNullRef && e is NullReferenceException);
                 }
             }
         }

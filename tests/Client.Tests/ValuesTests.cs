@@ -421,6 +421,26 @@ public class ValuesTests
         Assert.IsType<TimeoutException>(seen);
     }
 
+    [Fact]
+    public void Slip_ReadyCheckerRejectsWhenAPredicateThrows()
+    {
+        var runner = new GameObject("runner").AddComponent<MonoBehaviour>();
+        bool rejected = false;
+        runner.When(() => throw new InvalidOperationException()).WhenReady.Catch(ex => rejected = true);
+        EngineLoop.Run(3, 0.1f);
+        Assert.True(rejected);
+    }
+
+    [Fact]
+    public void Slip_ReadyCheckerRejectsWhenAGetterThrows()
+    {
+        var runner = new GameObject("runner").AddComponent<MonoBehaviour>();
+        bool rejected = false;
+        runner.OnceNotNull<string>(() => throw new InvalidOperationException()).WhenReady.Catch(ex => rejected = true);
+        EngineLoop.Run(3, 0.1f);
+        Assert.True(rejected);
+    }
+
     // V14
     [Fact]
     public void Selector_TogglesFollowTheSelection()
