@@ -70,7 +70,7 @@ public class SchemaTests
         Assert.Null(received.ArgumentObjectArg1NumericValue);
         Assert.Equal("zé", received.ArgumentObjectArg9StringValue);
         Assert.Equal(new[] { 5, -6 }, received.ThreeJSUpdate.SceneObjectsToRemove);
-        Assert.StartsWith("BindCallMessage(, BindingName: bind, RequestID: 42", received.ToString());
+        Assert.StartsWith("BindCallMessage(BindingName: bind, RequestID: 42", received.ToString());
         received.ArgumentObjectArg9StringValue = "other";
         Assert.NotEqual(sent, received);
     }

@@ -786,7 +786,7 @@ namespace com.syletix.data.schema
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ BindingName.GetHashCode();
+        hashcode = (hashcode * 397) ^ (BindingName == null ? 0 : BindingName.GetHashCode());
         // An int's hash is its own value, so RequestID enters the mix unchanged.
         hashcode = (hashcode * 397) ^ RequestID.GetHashCode();
         // A null member contributes 0, but the multiply still runs. Because of that, where a value
@@ -834,7 +834,7 @@ namespace com.syletix.data.schema
     /// </summary>
     public override string ToString() {
       StringBuilder __sb = new StringBuilder("BindCallMessage(");
-      __sb.Append(", BindingName: ");
+      __sb.Append("BindingName: ");
       __sb.Append(BindingName);
       __sb.Append(", RequestID: ");
       __sb.Append(RequestID);

@@ -116,6 +116,7 @@ namespace com.syletix.data.schema
       iprot.IncrementRecursionDepth();
       try
       {
+        hasSetPosition = hasSetRotation = hasSetScale = false;
         bool isset_MeshId = false;
         bool isset_PositionX = false;
         bool isset_PositionY = false;

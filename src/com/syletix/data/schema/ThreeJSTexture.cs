@@ -323,7 +323,7 @@ namespace com.syletix.data.schema {
     public override string ToString()
     {
       StringBuilder __sb = new StringBuilder("ThreeJSTexture(");
-      __sb.Append(", Uuid: ");
+      __sb.Append("Uuid: ");
       __sb.Append(Uuid);
       __sb.Append(", SourceHash: ");
       __sb.Append(SourceHash);
