@@ -88,8 +88,8 @@ public static class WebViewCodeGenerationUtils
 				public static void HydrateArgumentObjectTyped(BindCallMessage message, {type.Name} obj)
 				{{
 		");
-		// Static fields are kept here but skipped in both loops below. That is why a static of an
-		// unsupported type, such as ActiveTextFieldInfo.Empty, does not throw.
+		// Static fields and properties are kept here but skipped in both loops below. That is why a
+		// static of an unsupported type, such as ActiveTextFieldInfo.Empty, does not throw.
 		var members = type.GetFields().Select((FieldInfo f) => new
 		{
 			Name = f.Name,
@@ -99,7 +99,7 @@ public static class WebViewCodeGenerationUtils
 		{
 			Name = p.Name,
 			Type = p.PropertyType,
-			IsStatic = false
+			IsStatic = p.GetAccessors()[0].IsStatic
 		}));
 		// Every instance member is reset first, so values left over from an earlier message never
 		// survive on a reused object.

@@ -6,7 +6,7 @@ using com.syletix.data.schema;
 using Xunit;
 
 [WebViewArgument]
-public class WebViewTestTaggedOptions { public string A; }
+public class WebViewTestTaggedOptions { public string A; public static WebViewTestTaggedOptions Empty => new WebViewTestTaggedOptions(); }
 
 public class WebViewTestDerivedOptions : WebViewTestTaggedOptions { }
 
@@ -130,6 +130,14 @@ public class WebViewTests
             foreach (var m in members) Assert.Contains($"case \"{m.Name}\":", slot);
         }
         Assert.DoesNotContain("ArgumentObjectArg10", source);
+    }
+
+    [Fact] // slip: a static property was reset and filled as an instance member
+    public void Generator_SkipsStaticProperties()
+    {
+        var source = Generate(typeof(WebViewTestTaggedOptions));
+        Assert.Contains("obj.A = \"\";", source);
+        Assert.DoesNotContain("Empty", source);
     }
 
     [Theory]
