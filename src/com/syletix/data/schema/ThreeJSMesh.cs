@@ -178,26 +178,24 @@ namespace com.syletix.data.schema {
     }
 
     /// <summary>
-    /// Every field is hashed directly, so a null string or null flags throws here, unlike Equals
-    /// and ToString, which allow null. With all hashes zero the result is 0.
+    /// A null string or null flags hashes as 0, as Equals and ToString allow null. With all hashes
+    /// zero the result is 0.
     /// </summary>
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
         hashcode = (hashcode * 397) ^ MeshId.GetHashCode();
-        hashcode = (hashcode * 397) ^ Geometry.GetHashCode();
-        hashcode = (hashcode * 397) ^ Material.GetHashCode();
-        hashcode = (hashcode * 397) ^ ZalratorFlags.GetHashCode();
+        hashcode = (hashcode * 397) ^ (Geometry == null ? 0 : Geometry.GetHashCode());
+        hashcode = (hashcode * 397) ^ (Material == null ? 0 : Material.GetHashCode());
+        hashcode = (hashcode * 397) ^ (ZalratorFlags == null ? 0 : ZalratorFlags.GetHashCode());
       }
       return hashcode;
     }
 
     public override string ToString()
     {
-      // The output starts with "ThreeJSMesh(, MeshId: ", including a leading comma after the
-      // parenthesis.
       StringBuilder __sb = new StringBuilder("ThreeJSMesh(");
-      __sb.Append(", MeshId: ");
+      __sb.Append("MeshId: ");
       __sb.Append(MeshId);
       __sb.Append(", Geometry: ");
       __sb.Append(Geometry);

@@ -296,7 +296,7 @@ namespace com.syletix.data.schema {
     {
       // ToString does not expand the lists; it appends each list's own ToString.
       StringBuilder __sb = new StringBuilder("ThreeJSScene(");
-      __sb.Append(", Geometries: ");
+      __sb.Append("Geometries: ");
       __sb.Append(Geometries);
       __sb.Append(", Materials: ");
       __sb.Append(Materials);

@@ -401,7 +401,7 @@ namespace com.syletix.data.schema
 
     public override string ToString() {
       StringBuilder __sb = new StringBuilder("ThreeJSSceneObject(");
-      __sb.Append(", MeshId: ");
+      __sb.Append("MeshId: ");
       __sb.Append(MeshId);
       __sb.Append(", PositionX: ");
       __sb.Append(PositionX);

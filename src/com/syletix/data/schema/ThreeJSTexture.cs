@@ -298,15 +298,15 @@ namespace com.syletix.data.schema {
     }
 
     /// <summary>
-    /// The byte array is hashed by its content, as Equals compares it. A null Uuid or Src throws
-    /// here.
+    /// The byte array is hashed by its content, as Equals compares it. A null Uuid or Src hashes
+    /// as 0.
     /// </summary>
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ Uuid.GetHashCode();
+        hashcode = (hashcode * 397) ^ (Uuid == null ? 0 : Uuid.GetHashCode());
         hashcode = (hashcode * 397) ^ SourceHash.GetHashCode();
-        hashcode = (hashcode * 397) ^ Src.GetHashCode();
+        hashcode = (hashcode * 397) ^ (Src == null ? 0 : Src.GetHashCode());
         hashcode = (hashcode * 397) ^ TCollections.GetHashCode(TextureDataUri);
         hashcode = (hashcode * 397) ^ FlipY.GetHashCode();
         // Double.Equals treats NaN as equal to NaN, so a texture with NaN offsets still equals a
