@@ -150,10 +150,10 @@ public static class GameObjectExtensions
     public static void Traverse(this GameObject gameObject, Action<GameObject> action, bool includeRoot = true)
     {
         var gameObjectTransform = gameObject.transform;
-        gameObject.GetComponentsInChildren(true, cachedTransforms);
-        for (var i = 0; i < cachedTransforms.Count; i++)
+        var transforms = gameObject.GetComponentsInChildren<Transform>(true);
+        for (var i = 0; i < transforms.Length; i++)
         {
-            var t = cachedTransforms[i];
+            var t = transforms[i];
             if (includeRoot || t != gameObjectTransform)
             {
                 action(t.gameObject);
@@ -192,10 +192,10 @@ public static class GameObjectExtensions
     public static void Traverse(this Transform transform, Action<Transform> action, bool includeRoot = true)
     {
         var transformRoot = transform;
-        transform.gameObject.GetComponentsInChildren(true, cachedTransforms);
-        for (var i = 0; i < cachedTransforms.Count; i++)
+        var transforms = transform.gameObject.GetComponentsInChildren<Transform>(true);
+        for (var i = 0; i < transforms.Length; i++)
         {
-            var t = cachedTransforms[i];
+            var t = transforms[i];
             if (includeRoot || t != transformRoot)
             {
                 action(t);

@@ -47,6 +47,7 @@ public class HMDTweenFade : MonoBehaviour
 
     private void OnDestroy()
     {
+        fadeTween.Kill();
         if (fadeMaterial != null) Destroy(fadeMaterial);
     }
 
