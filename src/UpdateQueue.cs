@@ -429,7 +429,7 @@ public class UpdateQueue : MonoBehaviour {
             frameTimeAccumulatorInMs += time;
             if (IsTraceLogging && time > maxTimePerTaskTimeInMs) {
                 Debug.LogWarningFormat("UpdateQueue: Task took {0}ms to complete! Task: Description: {1}", time,
-                    queueItem.Description?.ToString() ?? queueItem.Description);
+                    queueItem.Description);
             }
         }
 
