@@ -458,7 +458,7 @@ public class UpdateQueue : MonoBehaviour {
         lock (pendingQueue) {
             // add new tasks
             if (pendingQueue.Count > 0) {
-                var i = mainQueue.Count;
+                var countBefore = mainQueue.Count;
                 for (var j = 0; j < pendingQueue.Count; j++) {
                     // Once the heap holds 500 items, the rest wait in pending for later frames.
                     if (mainQueue.Count == MainQueue.queueSize) {
@@ -471,7 +471,7 @@ public class UpdateQueue : MonoBehaviour {
                     mainQueue.Enqueue(pendingQueue[j], priority);
                 }
 
-                var count = mainQueue.Count - i;
+                var count = mainQueue.Count - countBefore;
                 if (count > 0) {
                     // Items are always taken from the front, so the count moved is exactly the
                     // first items of the list.
