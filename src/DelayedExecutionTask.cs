@@ -107,15 +107,15 @@ public class DelayedExecutionTask
         }
 
         // This is an absolute due time, not the current time.
-        var now = Time.realtimeSinceStartup + delaySeconds;
+        var dueTime = Time.realtimeSinceStartup + delaySeconds;
         if (!allowDelayToIncrease)
         {
             allowGreaterDelays = false;
         }
 
-        if (now < nextRunTime || allowGreaterDelays)
+        if (dueTime < nextRunTime || allowGreaterDelays)
         {
-            nextRunTime = now;
+            nextRunTime = dueTime;
         }
 
         if (!isScheduled)
