@@ -62,11 +62,11 @@ public class LimitedFrequencyOperation
                 }
                 else
                 {
-                    var updatedMaxDelay = now + maxDelay.Value;
+                    var latestExecutionTime = now + maxDelay.Value;
                     // A new maxDelay can only pull the scheduled run earlier, never push it later.
-                    if (updatedMaxDelay < ExecutionTime)
+                    if (latestExecutionTime < ExecutionTime)
                     {
-                        ScheduleOperation(now, updatedMaxDelay);
+                        ScheduleOperation(now, latestExecutionTime);
                     }
                 }
             }
