@@ -35,16 +35,16 @@ public static class MathExtensions
 			return true;
 		}
 
-		float absA = Mathf.Abs (a - b);
+		float diff = Mathf.Abs (a - b);
 
 		if (a == 0f || b == 0f)
 		{
-			return absA < epsilon;
+			return diff < epsilon;
 		}
 		else
 		{
-			float absMax = Mathf.Abs (a) + Mathf.Abs (b);
-			return (absA / absMax) < epsilon;
+			float absSum = Mathf.Abs (a) + Mathf.Abs (b);
+			return (diff / absSum) < epsilon;
 		}
 	}
 
