@@ -25,11 +25,11 @@ public class PerfTimer
 
     public void RecordCompletion(object operation)
     {
-        var temp = stopwatch.ElapsedMilliseconds;
+        var elapsed = stopwatch.ElapsedMilliseconds;
         // Each entry is the time since the previous mark, not since the start. Report also resets
         // the base for later marks.
-        var delta = temp - totalElapsed;
-        totalElapsed = temp;
+        var delta = elapsed - totalElapsed;
+        totalElapsed = elapsed;
         strbld.AppendLine(string.Format("    {0}: {1}ms", operation, delta));
     }
 
