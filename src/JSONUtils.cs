@@ -227,7 +227,7 @@ public static class JSONUtils
     /// </summary>
     public static decimal? GetNumber(this SimpleJson2.JsonObject obj, string key)
     {
-        object val = ((IDictionary<string, object>) obj).Get(key);
+        object val = obj.Get(key);
         if (val == null)
         {
             return null;
