@@ -362,7 +362,7 @@ public class InitStatus : MutableValue<InitState>
         {
             InitStatus dependency = Dependencies[x];
             Contract.Requires(dependency != null, "A null dependency was encountered");
-            Contract.Requires((object)dependency != startingPoint,
+            Contract.Requires(dependency != startingPoint,
                 "Circular dependencies among InitStatus dependencies!");
             // Avoid visiting a node more than once.
             if (dependency.Dependencies != null &&
