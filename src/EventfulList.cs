@@ -169,7 +169,7 @@ public class EventfulList<T> : IEnumerable<T>
     /// </summary>
     public void Modify( Action action )
     {
-        isBatchingChanges += 1;
+        batchingDepth += 1;
 
         try
         {
@@ -179,16 +179,16 @@ public class EventfulList<T> : IEnumerable<T>
         {
             // Counts nesting levels, so only the outermost Modify fires. Events fire even if the
             // action threw.
-            isBatchingChanges -= 1;
+            batchingDepth -= 1;
             FireEvents();
         }
     }
 
-    int isBatchingChanges;
+    int batchingDepth;
 
     private void FireEvents()
     {
-        if ( isBatchingChanges == 0 )
+        if ( batchingDepth == 0 )
         {
             // Modified fires before the count event, so list listeners run first.
             if ( Modified != null )
