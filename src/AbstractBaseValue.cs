@@ -189,10 +189,10 @@ public abstract class AbstractBaseValue<T>
 
         public bool FireIfValueChanged()
         {
-            U cachedValue = Value.GetValue();
+            U currentValue = Value.GetValue();
             // Nothing fires when the value is unchanged, so repeated notifications from several
             // sources are coalesced.
-            if ( Value.Comparer.Equals( cachedValue, PrevValue ) )
+            if ( Value.Comparer.Equals( currentValue, PrevValue ) )
             {
                 return false;
             }
@@ -200,8 +200,8 @@ public abstract class AbstractBaseValue<T>
             U prev = PrevValue;
             // The snapshot is updated before firing so that a listener that sets the value again
             // sees a consistent baseline.
-            PrevValue = cachedValue;
-            Value.FireValueChanged( prev, cachedValue );
+            PrevValue = currentValue;
+            Value.FireValueChanged( prev, currentValue );
             return true;
         }
     }
