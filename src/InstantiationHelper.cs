@@ -49,7 +49,7 @@ public static class InstantiationHelper
     /// <returns></returns>
     public static GameObject InstantiateCleanly(GameObject original, Transform parent = null, string name = null, bool retainScale = false)
     {
-        GameObject go = UnityEngine.Object.Instantiate(original, parent, false) as GameObject;
+        GameObject go = UnityEngine.Object.Instantiate(original, parent, false);
         go.MoveToLocalOrigin(retainScale);
 
         if (!string.IsNullOrEmpty(name))
