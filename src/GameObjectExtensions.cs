@@ -191,12 +191,11 @@ public static class GameObjectExtensions
 
     public static void Traverse(this Transform transform, Action<Transform> action, bool includeRoot = true)
     {
-        var transformRoot = transform;
         var transforms = transform.gameObject.GetComponentsInChildren<Transform>(true);
         for (var i = 0; i < transforms.Length; i++)
         {
             var t = transforms[i];
-            if (includeRoot || t != transformRoot)
+            if (includeRoot || t != transform)
             {
                 action(t);
             }
