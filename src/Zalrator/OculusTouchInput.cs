@@ -298,7 +298,7 @@ namespace Zalrator
             {          
                 return 
                     !UnityEngine.Application.platform.IsMac() 
-                    && (3 & (int)OVRInput.GetConnectedControllers()) == 3;
+                    && (OVRInput.Controller.Touch & OVRInput.GetConnectedControllers()) == OVRInput.Controller.Touch;
             }
         }
     }
