@@ -64,8 +64,7 @@ namespace com.syletix.schema.events {
   public class UnityBenchmarkHeartbeat : IReleasableAvroRecord {
     // Pooling hooks
     public static com.syletix.schema.events.UnityBenchmarkHeartbeat Obtain() {
-      var heartbeat = Pools.ObtainObject<com.syletix.schema.events.UnityBenchmarkHeartbeat>();
-      return heartbeat;
+      return Pools.ObtainObject<com.syletix.schema.events.UnityBenchmarkHeartbeat>();
     }
 
     public void Release () {
@@ -288,8 +287,7 @@ namespace com.syletix.schema.events {
     // Pooling hooks
 
     public static com.syletix.schema.events.UnitySessionInfo Obtain() {
-      var unitySessionInfo = Pools.ObtainObject<com.syletix.schema.events.UnitySessionInfo>();
-      return unitySessionInfo;
+      return Pools.ObtainObject<com.syletix.schema.events.UnitySessionInfo>();
     }
 
     public void Release () {
