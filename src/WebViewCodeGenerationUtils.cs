@@ -135,15 +135,15 @@ public static class WebViewCodeGenerationUtils
 							switch (message.ArgumentObjectArg{i}Name)
 							{{
 			");
-			foreach (var member2 in members)
+			foreach (var member in members)
 			{
-				if (!member2.IsStatic)
+				if (!member.IsStatic)
 				{
 					// This switch serves as the whitelist of supported member types. Char, SByte,
 					// DateTime, enums (whose type code is their underlying type's) and nested
 					// objects fall to the default case and stop generation.
 					string numericAccessorType;
-					switch (member2.Type.IsEnum ? TypeCode.Object : Type.GetTypeCode(member2.Type))
+					switch (member.Type.IsEnum ? TypeCode.Object : Type.GetTypeCode(member.Type))
 					{
 					case TypeCode.Byte:
 						numericAccessorType = "byte";
@@ -182,27 +182,27 @@ public static class WebViewCodeGenerationUtils
 						numericAccessorType = "string";
 						break;
 					default:
-						throw new Exception($"Unsupported accessor type for bind call object {type} {member2.Name} {member2.Type}");
+						throw new Exception($"Unsupported accessor type for bind call object {type} {member.Name} {member.Type}");
 					}
-					if (Type.GetTypeCode(member2.Type) == TypeCode.String)
+					if (Type.GetTypeCode(member.Type) == TypeCode.String)
 					{
 						writer.Write($@"
-								case ""{member2.Name}"":
-									obj.{member2.Name} = message.ArgumentObjectArg{i}StringValue; break;
+								case ""{member.Name}"":
+									obj.{member.Name} = message.ArgumentObjectArg{i}StringValue; break;
 					");
 					}
-					else if (Type.GetTypeCode(member2.Type) == TypeCode.Boolean)
+					else if (Type.GetTypeCode(member.Type) == TypeCode.Boolean)
 					{
 						writer.Write($@"
-								case ""{member2.Name}"":
-									obj.{member2.Name} = message.ArgumentObjectArg{i}NumericValue.Value > 0; break;
+								case ""{member.Name}"":
+									obj.{member.Name} = message.ArgumentObjectArg{i}NumericValue.Value > 0; break;
 					");
 					}
 					else
 					{
 						writer.Write($@"
-								case ""{member2.Name}"":
-									obj.{member2.Name} = ({numericAccessorType})message.ArgumentObjectArg{i}NumericValue.Value; break;
+								case ""{member.Name}"":
+									obj.{member.Name} = ({numericAccessorType})message.ArgumentObjectArg{i}NumericValue.Value; break;
 					");
 					}
 				}
